@@ -1,0 +1,230 @@
+using GazeInputDevice;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices.WindowsRuntime;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Navigation;
+using UwpChild.PipeCommunication;
+using System.Text.Json;
+using Microsoft.Toolkit.Uwp.UI.Controls;
+using Windows.UI.Popups;
+using Windows.UI;
+using Windows.UI.Xaml.Media.Animation;
+using Windows.UI.Xaml.Controls.Maps;
+using System.Text.Json.Serialization;
+
+
+namespace UwpChild.Exercises
+{
+    public sealed partial class AdvancedExerciseConfigTrigger : Page
+    {
+        public ExerciseViewModel ViewModel { get; set; }
+
+        private PipeCommunication.ServerPipe mainPipe = MainPipe.GetInstance();
+
+        public AdvancedExerciseConfigTrigger()
+        {
+            var utils = new SettingsUtils();
+            ViewModel = new ExerciseViewModel(
+                utils,
+                SettingsRepository<ExerciseSettings>.GetInstance(utils),
+                RootPage.SendDefaultPipeMessage,
+                RootPage.SendRebootBackendPipeMessage);
+            DataContext = ViewModel;
+            // The visibility list is read before InitializeComponent, but rows are only touched
+            // after it, because the panels exist only once the XAML has loaded.
+            List<int> idx = VisibilityCustom();
+            InitializeComponent();
+            makeVisible(idx);
+            mainPipe.Connected += (sndr, args) => Helpers.BeginInvoke(this, () => { });
+        }
+
+        private void saveActive()
+        {
+            int ans = 0;
+            // Counting starts at 1, so row 0 is never counted. The loop bound comes from
+            // DeleteButtons but indexes checks, so both panels must hold the same number of
+            // children.
+            for (int i = 1; i < DeleteButtons.Children.Count; i++)
+            {
+                if ((checks.Children[i] as CheckBox).IsChecked.Value)
+                {
+                    ans += 1;
+                }
+            }
+            ViewModel.activeT = ans;
+        }
+
+        /// <summary>
+        /// Swaps "head" and "nose" and returns any other string unchanged.
+        /// </summary>
+        public String headToNose(String str)
+        {
+            if (str == "head")
+                return "nose";
+            if (str == "nose")
+                return "head";
+            return str;
+        }
+        /// <summary>
+        /// Every index must exist in all seven panels, because the rows are parallel across them.
+        /// </summary>
+        private void makeVisible(List<int> idx)
+        {
+            for (int i = 0; i < idx.Count; i++)
+            {
+                DeleteButtons.Children[idx[i]].Visibility = Visibility.Visible;
+                checks.Children[idx[i]].Visibility = Visibility.Visible;
+                Landmarks.Children[idx[i]].Visibility = Visibility.Visible;
+                Coord.Children[idx[i]].Visibility = Visibility.Visible;
+                Names.Children[idx[i]].Visibility = Visibility.Visible;
+                Key.Children[idx[i]].Visibility = Visibility.Visible;
+                Action.Children[idx[i]].Visibility = Visibility.Visible;
+            }
+        }
+        /// <summary>
+        /// Reads the saved visibility string as comma-separated row indices. Entries from position
+        /// 10 on are returned, so the first ten entries are never re-shown here. An empty string
+        /// yields an empty list, and any non-numeric entry makes int.Parse throw.
+        /// </summary>
+        private List<int> VisibilityCustom()
+        {
+            List<int> idx = new List<int>();
+            String visible = this.ViewModel.visible;
+            if (visible == "")
+                return idx;
+            String[] occupied = visible.Split(',');
+            for (int i = 10; i < occupied.Length; i++)
+            {
+                idx.Add(int.Parse(occupied[i])); 
+            }
+            return idx;
+        }
+
+        /// <summary>
+        /// Records the index of every row whose delete button is not collapsed. This is the format
+        /// VisibilityCustom reads back.
+        /// </summary>
+        private void saveVisibility()
+        {
+            String output = "";
+            for (int i = 0; i < DeleteButtons.Children.Count; i++)
+            {
+                if (DeleteButtons.Children[i].Visibility != Visibility.Collapsed)
+                {
+                    output = output + i.ToString() + ",";
+                }
+            }
+            // Drops the trailing comma, e.g. rows 1, 2 and 11 give "1,2,11". If no row is visible,
+            // output is empty and Substring(0, -1) throws.
+            output = output.Substring(0, output.Length - 1);
+            ViewModel.visible = output;
+        }
+        private void Delete_Click(object sender, RoutedEventArgs e)
+        {
+            Console.WriteLine("aaaaaaaaaaaaaaaaaaa");
+            // The row index is the sender's position among DeleteButtons' children. The same index
+            // then collapses the matching child in each parallel panel.
+            int idx = this.DeleteButtons.Children.IndexOf(sender as UIElement);
+            DeleteButtons.Children[idx].Visibility = Visibility.Collapsed;
+            checks.Children[idx].Visibility = Visibility.Collapsed;
+            Names.Children[idx].Visibility = Visibility.Collapsed;
+            Key.Children[idx].Visibility = Visibility.Collapsed;
+            Action.Children[idx].Visibility = Visibility.Collapsed;
+            Landmarks.Children[idx].Visibility = Visibility.Collapsed;
+            Coord.Children[idx].Visibility = Visibility.Collapsed;
+            // Rows 11 to 25 map in order to custom triggers 1 to 15. Other rows are only hidden.
+            switch (idx)
+            {
+                case 11:
+                    ViewModel.cus_t_1_Activated = false;
+                    break;
+                case 12:
+                    ViewModel.cus_t_2_Activated = false;
+                    break;
+                case 13:
+                    ViewModel.cus_t_3_Activated = false;
+                    break;
+                case 14:
+                    ViewModel.cus_t_4_Activated = false;
+                    break;
+                case 15:
+                    ViewModel.cus_t_5_Activated = false;
+                    break;
+                case 16:
+                    ViewModel.cus_t_6_Activated = false;
+                    break;
+                case 17:
+                    ViewModel.cus_t_7_Activated = false;
+                    break;
+                case 18:
+                    ViewModel.cus_t_8_Activated = false;
+                    break;
+                case 19:
+                    ViewModel.cus_t_9_Activated = false;
+                    break;
+                case 20:
+                    ViewModel.cus_t_10_Activated = false;
+                    break;
+                case 21:
+                    ViewModel.cus_t_11_Activated = false;
+                    break;
+                case 22:
+                    ViewModel.cus_t_12_Activated = false;
+                    break;
+                case 23:
+                    ViewModel.cus_t_13_Activated = false;
+                    break;
+                case 24:
+                    ViewModel.cus_t_14_Activated = false;
+                    break;
+                case 25:
+                    ViewModel.cus_t_15_Activated = false;
+                    break;
+            }
+        }
+
+        private void Calibrate_Click(object sender, RoutedEventArgs e)
+        {
+            // Save visibility before the active count and the lists, while the rows still reflect
+            // what the user changed.
+            InitializeComponent();
+            saveVisibility();
+            save();
+            saveActive();
+
+            var list = new List<String>();
+            for (int i = 1; i < checks.Children.Count; i++)
+            {
+                if ((checks.Children[i] as CheckBox).IsChecked == true)
+                {
+                    String res = (Names.Children[i] as TextBlock).Text.Replace(" ", "_");
+                    // A custom row name such as "Custom Trigger 3" becomes "Custom_Trigger_3"
+                    // after the space replacement. The text from position 12 on is then prefixed
+                    // with "custom_".
+                    if (res.Contains("Custom"))
+                        res = "custom_" + res.Substring(12);
+                    list.Add(res);
+                }
+            }
+
+            // The same list of checked names is saved as both the trigger list and the calibration
+            // list.
+            this.ViewModel.saveTriggerList(list);
+            this.ViewModel.saveCalibrateList(list);
+
+            ViewModel.Calibration();
+            // navigate to next page
+            Frame.Navigate(typeof(AdvancedCalibration));
+        }
+        
+    }
+}

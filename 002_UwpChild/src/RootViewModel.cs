@@ -1,0 +1,30 @@
+using System;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Navigation;
+using Windows.UI.Xaml.Media;
+using UwpChild.Services;
+
+namespace UwpChild
+{
+    public class RootViewModel : Observable
+    {
+        public RootViewModel()
+        {
+        }
+
+        // link up the AppService to the RootPage Frame navigation
+        // see: /Pages/RootPage.xaml.cs
+        public void Initialize(Frame frame)
+        {
+            // Frame must be set before NavigationService.Navigate is used.
+            NavigationService.Frame = frame;
+            NavigationService.NavigationFailed += Frame_NavigationFailed;
+        }
+
+        private void Frame_NavigationFailed(object sender, NavigationFailedEventArgs e)
+        {
+            // A failed navigation is rethrown from the handler instead of being ignored.
+            throw e.Exception;
+        }
+    }
+}
