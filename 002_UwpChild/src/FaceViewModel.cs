@@ -2,7 +2,6 @@ using System;
 using System.Text.Json;
 using System.Runtime.CompilerServices;
 using UwpChild.Interfaces;
-using UwpChild.Helpers;
 
 
 namespace UwpChild

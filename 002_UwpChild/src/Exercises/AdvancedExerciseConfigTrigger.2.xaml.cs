@@ -10,14 +10,9 @@ using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
 using UwpChild.Exercises;
 using Microsoft.Toolkit.Uwp.UI;
-using Microsoft.Toolkit.Uwp.UI.Controls;
-using Microsoft.Toolkit.Uwp.UI.Animations;
-using Microsoft.Toolkit.Uwp.UI.Extensions;
-using UwpChild.Properties;
 using Color = Windows.UI.Color;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using UwpChild.Trainer;
 using System.Windows;
 
 namespace UwpChild.Exercises

@@ -1,4 +1,3 @@
-using GazeInputDevice;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,7 +13,6 @@ using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
 using UwpChild.PipeCommunication;
 using System.Text.Json;
-using Microsoft.Toolkit.Uwp.UI.Controls;
 using Windows.UI.Popups;
 using Windows.UI;
 using Windows.UI.Xaml.Media.Animation;

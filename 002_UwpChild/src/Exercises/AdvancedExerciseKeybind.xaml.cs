@@ -5,7 +5,6 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Navigation;
 using Windows.Storage;
-using UwpChild.Utils;
 using UwpChild.PipeCommunication;
 
 namespace UwpChild.Exercises

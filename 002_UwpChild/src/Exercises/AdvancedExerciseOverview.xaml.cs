@@ -1,10 +1,6 @@
-using UwpChild.ChildApp.Globals;
-using UwpChild.ChildApp.Services;
 using UwpChild.HomePage;
-using UwpChild.HomePage.Settings;
 using UwpChild.PipeCommunication;
 using UwpChild.Services;
-using ChildApp;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Input;

@@ -1,14 +1,9 @@
-using UwpChild.Pages;
 using UwpChild.HomePage;
 
-using UwpChild.ChildApp.Globals;
-using UwpChild.ChildApp.Services;
-using UwpChild.HomePage.Settings;
 using UwpChild.PipeCommunication;
 using UwpChild.Services;
 using Windows.ApplicationModel.Core;
 using Windows.Storage;
-using ChildApp;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Input;

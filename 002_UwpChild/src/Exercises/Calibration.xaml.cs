@@ -6,7 +6,6 @@ using System.Diagnostics.CodeAnalysis;
 using UwpChild.Services;
 using Windows.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml.Controls;
-using Microsoft.Toolkit.Uwp.UI.Controls;
 using Windows.Media.Devices;
 using Windows.UI.Popups;
 using Windows.UI.Xaml.Media;

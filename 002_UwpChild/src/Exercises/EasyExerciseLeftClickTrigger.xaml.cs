@@ -1,4 +1,3 @@
-using UwpChild.Components;
 using UwpChild.Services;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;

@@ -8,7 +8,6 @@ using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
-using UwpChild.Exercise;
 
 namespace UwpChild.Exercises
 {

@@ -1,5 +1,3 @@
-using DongleClient.Hid;
-using UwpChild.Helpers;
 using UwpChild.PipeCommunication;
 using UwpChild.Services;
 using System.IO.Pipes;
@@ -13,7 +11,6 @@ using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
-using UwpChild.Exercise;
 
 namespace UwpChild.Exercises
 {

@@ -1,5 +1,3 @@
-using DongleClient.Hid;
-using UwpChild.Helpers;
 using UwpChild.PipeCommunication;
 using UwpChild.Services;
 using Windows.ApplicationModel.AppService;
@@ -12,7 +10,6 @@ using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
-using UwpChild.Exercise;
 
 
 namespace UwpChild.Exercises

@@ -34,11 +34,11 @@ namespace UwpChild.Face
                 {   
                     if (!HomePage.MIHomeMainButtons.SpeechToggleGlobal)
                     {
-                        PipeCommunication.MainPipe.GetInstance().WriteString("UPDATE: mode/current_mode=eye_grid_facial");
+                        MainPipe.GetInstance().WriteString("UPDATE: mode/current_mode=eye_grid_facial");
                     }
                     else
                     {
-                        PipeCommunication.MainPipe.GetInstance().WriteString("UPDATE: mode/current_mode=eye_grid");
+                        MainPipe.GetInstance().WriteString("UPDATE: mode/current_mode=eye_grid");
                     }
                     HomePage.MIHomeMainButtons.CurrentModeString = "Facial";
                 }
@@ -46,11 +46,11 @@ namespace UwpChild.Face
                 {
                     if (!HomePage.MIHomeMainButtons.SpeechToggleGlobal) 
                     {
-                        PipeCommunication.MainPipe.GetInstance().WriteString("UPDATE: mode/current_mode=nose_grid_facial");
+                        MainPipe.GetInstance().WriteString("UPDATE: mode/current_mode=nose_grid_facial");
                     }
                     else 
                     {
-                        PipeCommunication.MainPipe.GetInstance().WriteString("UPDATE: mode/current_mode=nose_grid");
+                        MainPipe.GetInstance().WriteString("UPDATE: mode/current_mode=nose_grid");
                     }
                     HomePage.MIHomeMainButtons.CurrentModeString = "Facial";
                 }
@@ -59,12 +59,12 @@ namespace UwpChild.Face
             {
                 if (FaceViewModel.EyeCursorOnGlobal) //Eye cursor 
                 {
-                    PipeCommunication.MainPipe.GetInstance().WriteString("UPDATE: mode/current_mode=eye_floating");
+                    MainPipe.GetInstance().WriteString("UPDATE: mode/current_mode=eye_floating");
                     HomePage.MIHomeMainButtons.CurrentModeString = "Facial";
                 }
                 else //Nose cursor
                 {
-                    PipeCommunication.MainPipe.GetInstance().WriteString("UPDATE: mode/current_mode=head_nose_position");
+                    MainPipe.GetInstance().WriteString("UPDATE: mode/current_mode=head_nose_position");
                     HomePage.MIHomeMainButtons.CurrentModeString = "Facial";
                 }
             }

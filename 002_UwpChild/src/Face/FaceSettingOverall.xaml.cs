@@ -1,4 +1,3 @@
-using Microsoft.Toolkit.Uwp.Helpers;
 using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation;
 using Windows.Foundation.Collections;

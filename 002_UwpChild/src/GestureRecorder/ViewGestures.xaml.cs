@@ -7,7 +7,6 @@ using Windows.UI.Xaml.Controls;
 using UwpChild.Services;
 using UwpChild.PipeCommunication;
 using System.Collections.ObjectModel;
-using UwpChild.ScrollingServices;
 using System.Text.Json;
 
 namespace UwpChild.GestureRecorder

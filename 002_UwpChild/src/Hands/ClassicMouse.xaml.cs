@@ -5,7 +5,6 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Navigation;
 using System;
 using UwpChild.PipeCommunication;
-using UwpChild.SettingsBase;
 
 namespace UwpChild.Hands
 {

@@ -1,7 +1,6 @@
 namespace UwpChild.Hands
 {
     using Windows.UI.Xaml.Controls;
-    using UwpChild.Hands.Api;
 
     public sealed partial class Joystick : Page
     {

@@ -1,4 +1,3 @@
-using Microsoft.Toolkit.Uwp.Helpers;
 using System;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
@@ -9,7 +8,6 @@ using Windows.UI;
 using Windows.UI.ViewManagement;
 
 
-using Microsoft.Toolkit.Uwp.Helpers;
 using System;
 using UwpChild.PipeCommunication;
 using UwpChild.Services;

@@ -1,4 +1,3 @@
-using LanguageResources;
 using Windows.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using System;

@@ -13,7 +13,6 @@ using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
 using Windows.UI.Xaml.Shapes;
 using System.Collections.ObjectModel;
-using UwpChild.PADBaseClasses;
 using UwpChild.PickAndMix;
 using UwpChild.Services;
 

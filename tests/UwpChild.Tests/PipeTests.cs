@@ -1,0 +1,90 @@
+using System;
+using System.Buffers.Binary;
+using System.IO.Pipes;
+using System.Text;
+using System.Threading.Tasks;
+using UwpChild.PipeCommunication;
+using Xunit;
+
+namespace UwpChild.Tests
+{
+    /// <summary>
+    /// The program's pipe, MainPipe's "NPtest" server, with a client playing the engine.
+    /// </summary>
+    public class PipeTests
+    {
+        private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
+
+        private static async Task<NamedPipeClientStream> ConnectEngine()
+        {
+            ServerPipe server = MainPipe.GetInstance();
+            var connected = new TaskCompletionSource();
+            EventHandler onConnected = (s, e) => connected.TrySetResult();
+            server.Connected += onConnected;
+            var engine = new NamedPipeClientStream(".", "NPtest", PipeDirection.InOut, PipeOptions.Asynchronous);
+            await engine.ConnectAsync(10000);
+            await connected.Task.WaitAsync(Timeout);
+            server.Connected -= onConnected;
+            return engine;
+        }
+
+        private static async Task<string> ReadMessage(NamedPipeClientStream engine)
+        {
+            byte[] header = new byte[4];
+            await engine.ReadExactlyAsync(header).AsTask().WaitAsync(Timeout);
+            byte[] text = new byte[BinaryPrimitives.ReadInt32LittleEndian(header)];
+            await engine.ReadExactlyAsync(text).AsTask().WaitAsync(Timeout);
+            return Encoding.UTF8.GetString(text);
+        }
+
+        [Fact]
+        public async Task MessagesWrittenInARowArriveWholeAndInOrder()
+        {
+            using var engine = await ConnectEngine();
+            ServerPipe pipe = MainPipe.GetInstance();
+            string longText = "UPDATE: mode/modes/customize=[" + new string('x', 70000) + "]";
+            _ = pipe.WriteString("ADD: mode/modes=pick_and_mix_mode");
+            _ = pipe.WriteString(longText);
+            _ = pipe.WriteString("UPDATE: mode/current_mode=pick_and_mix_mode");
+
+            Assert.Equal("ADD: mode/modes=pick_and_mix_mode", await ReadMessage(engine));
+            Assert.Equal(longText, await ReadMessage(engine));
+            Assert.Equal("UPDATE: mode/current_mode=pick_and_mix_mode", await ReadMessage(engine));
+        }
+
+        [Fact]
+        public async Task AMessageFromTheEngineRaisesDataReceived()
+        {
+            using var engine = await ConnectEngine();
+            var received = new TaskCompletionSource<string>();
+            EventHandler<PipeEventArgs> onData = (s, e) => received.TrySetResult(e.String);
+            MainPipe.GetInstance().DataReceived += onData;
+            try
+            {
+                byte[] text = Encoding.UTF8.GetBytes("SUCCESS: {'mode/modes/customize': ['wave']}");
+                byte[] header = new byte[4];
+                BinaryPrimitives.WriteInt32LittleEndian(header, text.Length);
+                await engine.WriteAsync(header);
+                await engine.WriteAsync(text);
+                await engine.FlushAsync();
+
+                Assert.Equal("SUCCESS: {'mode/modes/customize': ['wave']}", await received.Task.WaitAsync(Timeout));
+            }
+            finally
+            {
+                MainPipe.GetInstance().DataReceived -= onData;
+            }
+        }
+
+        [Fact]
+        public async Task AWriteWithNoEngineNeitherThrowsNorBlocks()
+        {
+            using (await ConnectEngine())
+            {
+            }
+
+            await Task.Delay(200);
+            await MainPipe.GetInstance().WriteString("START").WaitAsync(TimeSpan.FromSeconds(2));
+        }
+    }
+}
