@@ -3,6 +3,7 @@ using System.Windows;
 using UwpChild;
 using UwpChild.PipeCommunication;
 using System.Threading.Tasks;
+using Microsoft.Toolkit.Wpf.UI.XamlHost;
 
 namespace WpfParent
 {
@@ -67,6 +68,19 @@ namespace WpfParent
             if (((Window)sender).Visibility == Visibility.Hidden)
             {
                 ((Window)sender).Visibility = Visibility.Visible;
+            }
+        }
+
+        /// <summary>
+        /// The host has created RootPage: from now on the messages its view models send through
+        /// RootPage go out on the pipe.
+        /// </summary>
+        private void WindowsXamlHost_ChildChanged(object sender, EventArgs e)
+        {
+            if (((WindowsXamlHost)sender).GetUwpInternalObject() is RootPage)
+            {
+                RootPage.SetDefaultSndMessageCallback(SendMessage);
+                RootPage.SetRebootBackendSndMessageCallback(SendRebootMessage);
             }
         }
 
