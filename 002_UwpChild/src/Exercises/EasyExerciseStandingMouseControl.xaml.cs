@@ -46,7 +46,7 @@ namespace UwpChild.Exercises
         {
             // No skips the hand and trigger pages and goes straight to calibration with the same
             // data.
-            UwpChild.Services.NavigationService.Navigate(typeof(UwpChild.Calibration), _data);
+            UwpChild.Services.NavigationService.Navigate(typeof(UwpChild.Exercises.Calibration), _data);
         }
     }
 }
