@@ -13,8 +13,9 @@ namespace UwpChild
         private FaceSettings Settings { get; set; }
 
         /// <summary>
-        /// Static copies of two choices, shared with code that does not hold this view model. Only
-        /// the grid-mode and eye-cursor setters update them.
+        /// Static copies of two choices, shared with code that does not hold this view model. The
+        /// ctor seeds them from the loaded settings, and the grid-mode and eye-cursor setters
+        /// update them.
         /// </summary>
         public static bool GridModeOnGlobal = true;
         public static bool EyeCursorOnGlobal = false;
@@ -77,6 +78,8 @@ namespace UwpChild
             _triggerCount = Settings.Properties.TriggerCount.Value;
             _scalingFactor = Settings.Properties.ScalingFactor.Value;
             _noseBoxPercentage = Settings.Properties.NoseBoxPercentage.Value;
+            GridModeOnGlobal = _gridModeSelected;
+            EyeCursorOnGlobal = _eyeCursorSelected;
             SendConfigMSG = pipeMsgCallbackFunc;
             SendRebootMSG = pipeRebootMsgCallbackFunc;
         }
@@ -100,9 +103,9 @@ namespace UwpChild
         {
             get => _eyeCursorSelected;
 
-            // None of the four boolean setters call NotifyPropertyChanged, so their changes are
-            // not saved to disk and no update goes to the engine until a later numeric change
-            // saves the whole object.
+            // The four boolean setters save the settings but send the engine nothing (through
+            // NotifyPropertyChanged they would send its placeholder); FaceHome.FacialCurrentMode
+            // sends the chosen mode.
             set
             {
                 if (value != _eyeCursorSelected)
@@ -110,6 +113,7 @@ namespace UwpChild
                     _eyeCursorSelected = value;
                     EyeCursorOnGlobal = value;
                     Settings.Properties.EyeCursorSelected.Value = value;
+                    SettingsUtils.SaveSettings(Settings.ToJsonString(), FaceSettings.ModuleName, "settings.json");
                 }
             }
         }
@@ -124,6 +128,7 @@ namespace UwpChild
                 {
                     _noseCursorSelected = value;
                     Settings.Properties.NoseCursorSelected.Value = value;
+                    SettingsUtils.SaveSettings(Settings.ToJsonString(), FaceSettings.ModuleName, "settings.json");
                 }
             }
         }
@@ -139,6 +144,7 @@ namespace UwpChild
                     _gridModeSelected = value;
                     GridModeOnGlobal = value;
                     Settings.Properties.GridModeSelected.Value = value;
+                    SettingsUtils.SaveSettings(Settings.ToJsonString(), FaceSettings.ModuleName, "settings.json");
                 }
             }
         }
@@ -153,6 +159,7 @@ namespace UwpChild
                 {
                     _floatingModeSelected = value;
                     Settings.Properties.FloatingModeSelected.Value = value;
+                    SettingsUtils.SaveSettings(Settings.ToJsonString(), FaceSettings.ModuleName, "settings.json");
                 }
             }
         }

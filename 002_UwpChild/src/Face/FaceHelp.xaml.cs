@@ -22,7 +22,7 @@ namespace UwpChild.Face
         }
 
         /// <summary>
-        /// Both handlers do the same thing; the page markup only wires Button_Click.
+        /// Both back handlers do the same thing; the page markup only wires Button_Click.
         /// </summary>
         private void Button_Click_1(object sender, RoutedEventArgs e)//back button
         {
@@ -32,6 +32,11 @@ namespace UwpChild.Face
         private void Button_Click(object sender, RoutedEventArgs e)//back button
         {
             this.Frame.Navigate(typeof(FaceHome));
+        }
+
+        private void WalkthroughButton_Click(object sender, RoutedEventArgs e)
+        {
+            this.Frame.Navigate(typeof(FaceWalkthrough1));
         }
     }
 }

@@ -18,8 +18,14 @@ namespace UwpChild.Face
     {
         public FaceHome()
         {
+            // Building the view model seeds, from the saved settings, the statics that
+            // FacialCurrentMode reads.
+            var settingsUtils = new SettingsUtils();
+            ViewModel = new FaceViewModel(settingsUtils, SettingsRepository<FaceSettings>.GetInstance(settingsUtils), RootPage.SendDefaultPipeMessage, RootPage.SendRebootBackendPipeMessage);
             this.InitializeComponent();
         }
+
+        public FaceViewModel ViewModel { get; set; }
 
         /// <summary>
         /// Picks the backend mode from the grid, cursor and speech flags. Speech on chooses the
