@@ -21,6 +21,7 @@ namespace UwpChild.Tests
         {
             SettingsRepository<HomeSettings>.GetInstance(Utils);
             SettingsRepository<FaceSettings>.GetInstance(Utils);
+            SettingsRepository<ExerciseSettings>.GetInstance(Utils);
         }
 
         public static string Read(string module)

@@ -92,11 +92,11 @@ namespace UwpChild.Exercises
                         {
                             ViewModel.D_Button_coord = coord;
                         }
-                        else if (message.Contains("start_button"))
+                        else if (message.Contains("start_key"))
                         {
                             ViewModel.S_Button_coord = coord;
                         }
-                        else if (message.Contains("quit_button"))
+                        else if (message.Contains("quit_key"))
                         {
                             ViewModel.Q_Button_coord = coord;
                         }

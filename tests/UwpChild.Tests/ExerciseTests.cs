@@ -1,0 +1,277 @@
+using System;
+using System.Buffers.Binary;
+using System.Collections.Generic;
+using System.IO.Pipes;
+using System.Text;
+using System.Threading.Tasks;
+using UwpChild.Exercises;
+using UwpChild.PipeCommunication;
+using Xunit;
+
+namespace UwpChild.Tests
+{
+    /// <summary>
+    /// The exercise view model as the exercise pages use it, with a recording pipe callback and
+    /// the shared repository over the mock settings file system; the wizard data and the custom
+    /// lists.
+    /// </summary>
+    public class ExerciseTests
+    {
+        private const string Trigger = "UPDATE: config/body_gestures/extremity_triggers/";
+        private const string Exercise = "UPDATE: config/body_gestures/exercises/";
+
+        /// <summary>
+        /// The repository's settings object is shared by every view model, so each test starts it
+        /// from the defaults.
+        /// </summary>
+        private static ExerciseViewModel NewViewModel(List<string> sent)
+        {
+            var repository = SettingsRepository<ExerciseSettings>.GetInstance(TestSettings.Utils);
+            repository.SettingsConfig.Properties = new ExerciseProperties();
+            return new ExerciseViewModel(TestSettings.Utils, repository, TestSettings.Recorder(sent), TestSettings.Recorder(new List<string>()));
+        }
+
+        [Fact]
+        public void ATriggersKeyLandmarkActionAndCoordinatesAreSavedAndSent()
+        {
+            var sent = new List<string>();
+            ExerciseViewModel vm = NewViewModel(sent);
+
+            vm.S_Button_key = "q";
+            vm.S_Button_landmark = "left wrist";
+            vm.S_Button_action = "key down";
+            vm.S_Button_coord = "120,45";
+
+            Assert.Equal(new[]
+            {
+                Trigger + "start_key/key=q",
+                Trigger + "start_key/landmark=left_wrist_extremity",
+                Trigger + "start_key/action=key_down",
+                Trigger + "start_key/coordinates=[120,45]",
+            }, sent);
+            string json = TestSettings.Read("Exercise");
+            Assert.Contains("\"s-button-key\":{\"value\":\"q\"}", json);
+            Assert.Contains("\"s-button-landmark\":{\"value\":\"left wrist\"}", json);
+            Assert.Contains("\"s-button-action\":{\"value\":\"key down\"}", json);
+            Assert.Contains("\"s-button-coord\":{\"value\":\"120,45\"}", json);
+        }
+
+        [Fact]
+        public void AnUnchangedValueOrCoordinatesThatAreNotXYSendNothing()
+        {
+            var sent = new List<string>();
+            ExerciseViewModel vm = NewViewModel(sent);
+
+            vm.L_Walking_key = ExerciseProperties.DefaultLWalkingKey;
+            vm.cus_t_1_coord = "120";
+            vm.cus_t_1_coord = "1,2,3";
+
+            Assert.Empty(sent);
+            Assert.Equal(ExerciseProperties.DefaultTriggerCoord, vm.cus_t_1_coord);
+        }
+
+        [Fact]
+        public void ACustomTriggerRenameIsSavedAndSentAsItsCustomId()
+        {
+            var sent = new List<string>();
+            ExerciseViewModel vm = NewViewModel(sent);
+
+            vm.cus_t_3_name = "Kick 3";
+            vm.cus_t_3_Activated = true;
+
+            Assert.Equal(new[]
+            {
+                "UPDATE: events/custom_3_extremity/args/extremity_name=custom_3",
+                Trigger + "custom_3/activated=true",
+            }, sent);
+            Assert.Contains("\"cus-t-3-name\":{\"value\":\"Kick 3\"}", TestSettings.Read("Exercise"));
+        }
+
+        [Fact]
+        public void ChoosingEquipmentSendsItsActivationAndItsKey()
+        {
+            var sent = new List<string>();
+            ExerciseViewModel vm = NewViewModel(sent);
+
+            // The equipment page's Rowing button, then the keybind page's Save.
+            vm.rowingActivated = "true";
+            vm.bikeActivated = "false";
+            vm.walkingActivated = "false";
+            vm.rowingKey = "a";
+            vm.bikeActivated = "true";
+            vm.bikeKey = "b";
+            vm.walkingActivated = "true";
+            vm.walkingKey = "space";
+
+            Assert.Equal(new[]
+            {
+                Exercise + "equipment/rowing/activated=true",
+                Exercise + "equipment/rowing/key=a",
+                Exercise + "equipment/cycling/activated=true",
+                Exercise + "equipment/cycling/key=b",
+                Exercise + "no_equipment/walking/activated=true",
+                Exercise + "no_equipment/walking/key=space",
+            }, sent);
+            Assert.Contains("\"rowing-key\":{\"value\":\"a\"}", TestSettings.Read("Exercise"));
+        }
+
+        [Fact]
+        public void CalibratingSendsTheCheckedTriggersAsBothListsThenTheCalibrateCommand()
+        {
+            var sent = new List<string>();
+            ExerciseViewModel vm = NewViewModel(sent);
+            // The trigger page's rule for the name of a checked row.
+            var names = new List<string>();
+            foreach (string text in new[] { vm.L_Walking_name, vm.Q_Button_name, vm.cus_t_12_name })
+            {
+                string name = text.Replace(" ", "_");
+                names.Add(name.Contains("Custom") ? "custom_" + name.Substring(12) : name);
+            }
+
+            vm.saveTriggerList(names);
+            vm.saveCalibrateList(names);
+            vm.Calibration();
+
+            Assert.Equal(new[]
+            {
+                "UPDATE: mode/modes/extremity_triggers=['rocknroll_next_mode','left_walking_extremity','quit_key_extremity','custom_12_extremity']",
+                "UPDATE: config/modules/body/calibrate_triggers/selected_triggers_to_calibrate=['left_walking','quit_key','custom_12']",
+                "CALIBRATE_MODULE: body {}",
+            }, sent);
+        }
+
+        [Fact]
+        public void CoordinatesAreRequestedForThe25TriggersInRowOrder()
+        {
+            var sent = new List<string>();
+            ExerciseViewModel vm = NewViewModel(sent);
+
+            for (int i = 1; i <= 25; i++)
+            {
+                vm.getCoord(i);
+            }
+
+            var ids = new List<string> { "left_walking", "right_walking", "up_walking", "down_walking", "left_button", "right_button", "up_button", "down_button", "start_key", "quit_key" };
+            for (int n = 1; n <= 15; n++)
+            {
+                ids.Add("custom_" + n);
+            }
+            Assert.Equal(ids.ConvertAll(id => "GET: config/body_gestures/extremity_triggers/" + id + "/coordinates"), sent);
+        }
+
+        [Fact]
+        public void AddingACustomTriggerOrExerciseSendsItsAddEvent()
+        {
+            var sent = new List<string>();
+            ExerciseViewModel vm = NewViewModel(sent);
+
+            vm.AddCustomTrigger("custom_1");
+            vm.AddCustomExercise("Custom_Exercise_0");
+
+            Assert.Equal(2, sent.Count);
+            Assert.StartsWith("ADD: events={'name':'custom_1','type':'ExtremityTriggerEvent','args':{'extremity_name': 'custom_1'},", sent[0]);
+            Assert.StartsWith("ADD: events={'name':'Custom_Exercise_0','type':'ExerciseEvent','args':{'extremity_name': 'Custom_Exercise_0','mode':'no_equipment'},", sent[1]);
+        }
+
+        [Fact]
+        public async Task StartingSendsTheExerciseModeToTheEngineThenStart()
+        {
+            var started = new List<string>();
+            ExerciseViewModel vm = NewViewModel(new List<string>());
+            ExerciseViewModel.CurrentExerciseMode = "extremity_triggers";
+            HomePage.MIHomeMainButtons.CurrentModeString = "Hit Targets";
+            RootPage.SetDefaultSndMessageCallback(msg => started.Add(msg));
+            try
+            {
+                using NamedPipeClientStream engine = await ConnectEngine();
+
+                vm.ExerciseStart();
+
+                Assert.Equal("UPDATE: mode/current_mode=extremity_triggers", await ReadMessage(engine));
+                Assert.Equal("START", started[started.Count - 1]);
+            }
+            finally
+            {
+                RootPage.SetDefaultSndMessageCallback(null);
+            }
+        }
+
+        [Fact]
+        public void WizardTriggersAreNamedAfterTheirLandmarkAndCountedPerLandmark()
+        {
+            var data = new EasyWizardData();
+
+            data.addCustomTrigger(0, "10,20");
+            data.addCustomTrigger(1, "30,40");
+            data.addCustomTrigger(0, "50,60");
+
+            List<customisableExtremityTriggers> triggers = data.getCustomTriggers();
+            Assert.Equal(new[] { "Head1", "Left wrist1", "Head2" }, triggers.ConvertAll(t => t.Name));
+            Assert.Equal(3, data.getCustomTriggerIndex(0));
+            Assert.Equal(("50,60", 1, "up", true), (triggers[2].Coordinates, triggers[2].ActionIndex, triggers[2].Key, triggers[2].Selection));
+            Assert.Throws<ArgumentOutOfRangeException>(() => data.addCustomTrigger(5, "0,0"));
+        }
+
+        [Fact]
+        public void KeyActionAndEliminateActOnTheLastWizardTrigger()
+        {
+            var data = new EasyWizardData();
+            data.addCustomTrigger(2, "0,0");
+            data.addCustomTrigger(4, "0,0");
+
+            data.setCustomTriggerKey("Space");
+            data.setCustomTriggerAction("Left Click");
+            List<customisableExtremityTriggers> triggers = data.getCustomTriggers();
+            Assert.Equal(("up", 1), (triggers[0].Key, triggers[0].ActionIndex));
+            Assert.Equal(("space", 2), (triggers[1].Key, triggers[1].ActionIndex));
+            data.setCustomTriggerAction("Jump");
+            Assert.Equal(-1, triggers[1].ActionIndex);
+
+            data.eliminateTriggers();
+            Assert.Equal("Right wrist1", Assert.Single(triggers).Name);
+            data.eliminateTriggers();
+            data.eliminateTriggers();
+            Assert.Empty(triggers);
+        }
+
+        [Fact]
+        public void EachCustomListKeepsOnlyWhatIsAddedToIt()
+        {
+            var triggers = new CustomTriggerList();
+            var trigger = new CustomTrigger("custom_1");
+            triggers.AddCustomTrigger(trigger);
+            var exercises = new CustomExerciseList();
+            var exercise = new CustomExercise("Custom_Exercise_0");
+            exercises.AddCustomExercise(exercise);
+
+            Assert.Same(trigger, Assert.Single(triggers.GetCustomTriggers()));
+            Assert.Empty(new CustomTriggerList().GetCustomTriggers());
+            Assert.Same(exercise, Assert.Single(exercises.GetCustomExercises()));
+            Assert.Equal(new[] { "Custom_Exercise_0_left", "Custom_Exercise_0_right" }, exercise.States.Keys);
+        }
+
+        private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
+
+        private static async Task<NamedPipeClientStream> ConnectEngine()
+        {
+            ServerPipe server = MainPipe.GetInstance();
+            var connected = new TaskCompletionSource();
+            EventHandler onConnected = (s, e) => connected.TrySetResult();
+            server.Connected += onConnected;
+            var engine = new NamedPipeClientStream(".", "NPtest", PipeDirection.InOut, PipeOptions.Asynchronous);
+            await engine.ConnectAsync(10000);
+            await connected.Task.WaitAsync(Timeout);
+            server.Connected -= onConnected;
+            return engine;
+        }
+
+        private static async Task<string> ReadMessage(NamedPipeClientStream engine)
+        {
+            byte[] header = new byte[4];
+            await engine.ReadExactlyAsync(header).AsTask().WaitAsync(Timeout);
+            byte[] text = new byte[BinaryPrimitives.ReadInt32LittleEndian(header)];
+            await engine.ReadExactlyAsync(text).AsTask().WaitAsync(Timeout);
+            return Encoding.UTF8.GetString(text);
+        }
+    }
+}
