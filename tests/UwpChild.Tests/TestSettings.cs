@@ -22,6 +22,7 @@ namespace UwpChild.Tests
             SettingsRepository<HomeSettings>.GetInstance(Utils);
             SettingsRepository<FaceSettings>.GetInstance(Utils);
             SettingsRepository<HandsSettings>.GetInstance(Utils);
+            SettingsRepository<ExerciseSettings>.GetInstance(Utils);
         }
 
         public static string Read(string module)
