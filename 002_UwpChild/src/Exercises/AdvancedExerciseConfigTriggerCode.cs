@@ -62,6 +62,33 @@ namespace UwpChild.Exercises
         }
 
         /// <summary>
+        /// Copies every row's landmark, coordinates, key and action, and the check of rows 1 to 10,
+        /// into the view model; those controls are bound OneTime, so edits reach the settings only
+        /// here (the checks of rows 11 to 25 are TwoWay). Row i belongs to TriggerNames[i - 1]. The
+        /// landmark goes through headToNose: the setter stores headToNose of what it gets, so the
+        /// file keeps the item text that the OneTime binding selects again next time. A combo box
+        /// with no selection is skipped, as the setters split the text they get.
+        /// </summary>
+        private void save()
+        {
+            Type vm = ViewModel.GetType();
+            for (int i = 1; i < checks.Children.Count; i++)
+            {
+                String trigger = TriggerNames[i - 1];
+                String landmark = (Landmarks.Children[i] as ComboBox).SelectedItem as String;
+                if (landmark != null)
+                    vm.GetProperty(trigger + "_landmark").SetValue(ViewModel, headToNose(landmark));
+                vm.GetProperty(trigger + "_coord").SetValue(ViewModel, (Coord.Children[i] as TextBox).Text);
+                vm.GetProperty(trigger + "_key").SetValue(ViewModel, (Key.Children[i] as TextBox).Text);
+                String action = (Action.Children[i] as ComboBox).SelectedItem as String;
+                if (action != null)
+                    vm.GetProperty(trigger + "_action").SetValue(ViewModel, action);
+                if (i <= 10)
+                    vm.GetProperty(trigger + "_Activated").SetValue(ViewModel, (checks.Children[i] as CheckBox).IsChecked == true);
+            }
+        }
+
+        /// <summary>
         /// Swaps "head" and "nose" and returns any other string unchanged.
         /// </summary>
         public String headToNose(String str)
@@ -89,8 +116,8 @@ namespace UwpChild.Exercises
             }
         }
         /// <summary>
-        /// Reads the saved visibility string as comma-separated row indices. Entries from position
-        /// 10 on are returned, so the first ten entries are never re-shown here. An empty string
+        /// Reads the saved visibility string as comma-separated row indices and returns the custom
+        /// rows (above 10) among them; rows 1 to 10 are visible from the XAML. An empty string
         /// yields an empty list, and any non-numeric entry makes int.Parse throw.
         /// </summary>
         private List<int> VisibilityCustom()
@@ -100,21 +127,22 @@ namespace UwpChild.Exercises
             if (visible == "")
                 return idx;
             String[] occupied = visible.Split(',');
-            for (int i = 10; i < occupied.Length; i++)
+            for (int i = 0; i < occupied.Length; i++)
             {
-                idx.Add(int.Parse(occupied[i])); 
+                if (int.Parse(occupied[i]) > 10)
+                    idx.Add(int.Parse(occupied[i]));
             }
             return idx;
         }
 
         /// <summary>
-        /// Records the index of every row whose delete button is not collapsed. This is the format
-        /// VisibilityCustom reads back.
+        /// Records the index of every row (1 to 25, not the header) whose delete button is not
+        /// collapsed. This is the format VisibilityCustom reads back.
         /// </summary>
         private void saveVisibility()
         {
             String output = "";
-            for (int i = 0; i < DeleteButtons.Children.Count; i++)
+            for (int i = 1; i < DeleteButtons.Children.Count; i++)
             {
                 if (DeleteButtons.Children[i].Visibility != Visibility.Collapsed)
                 {
@@ -122,8 +150,8 @@ namespace UwpChild.Exercises
                 }
             }
             // Drops the trailing comma, e.g. rows 1, 2 and 11 give "1,2,11". If no row is visible,
-            // output is empty and Substring(0, -1) throws.
-            output = output.Substring(0, output.Length - 1);
+            // output stays empty.
+            output = output.TrimEnd(',');
             ViewModel.visible = output;
         }
         private void Delete_Click(object sender, RoutedEventArgs e)
