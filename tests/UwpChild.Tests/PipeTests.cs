@@ -86,5 +86,24 @@ namespace UwpChild.Tests
             await Task.Delay(200);
             await MainPipe.GetInstance().WriteString("START").WaitAsync(TimeSpan.FromSeconds(2));
         }
+
+        [Fact]
+        public async Task ClosingLetsTheMessagesWrittenBeforeGoOut()
+        {
+            // MainWindow_Closing writes "END" without awaiting it, then closes the pipe. A pipe of
+            // its own, so the program's "NPtest" server stays open for the other tests.
+            var connected = new TaskCompletionSource();
+            var pipe = new ServerPipe("NPtest-close", p => connected.TrySetResult());
+            using var engine = new NamedPipeClientStream(".", "NPtest-close", PipeDirection.InOut, PipeOptions.Asynchronous);
+            await engine.ConnectAsync(10000);
+            await connected.Task.WaitAsync(Timeout);
+            var reading = Task.Run(async () => (await ReadMessage(engine), await ReadMessage(engine)));
+
+            _ = pipe.WriteString(new string('x', 4000000));
+            _ = pipe.WriteString("END");
+            pipe.Close();
+
+            Assert.Equal("END", (await reading).Item2);
+        }
     }
 }
