@@ -1,12 +1,11 @@
 using System;
-using System.Buffers.Binary;
 using System.Collections.Generic;
 using System.IO.Pipes;
-using System.Text;
 using System.Threading.Tasks;
 using UwpChild.Exercises;
 using UwpChild.PipeCommunication;
 using Xunit;
+using static UwpChild.Tests.TestEngine;
 
 namespace UwpChild.Tests
 {
@@ -248,30 +247,6 @@ namespace UwpChild.Tests
             Assert.Empty(new CustomTriggerList().GetCustomTriggers());
             Assert.Same(exercise, Assert.Single(exercises.GetCustomExercises()));
             Assert.Equal(new[] { "Custom_Exercise_0_left", "Custom_Exercise_0_right" }, exercise.States.Keys);
-        }
-
-        private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
-
-        private static async Task<NamedPipeClientStream> ConnectEngine()
-        {
-            ServerPipe server = MainPipe.GetInstance();
-            var connected = new TaskCompletionSource();
-            EventHandler onConnected = (s, e) => connected.TrySetResult();
-            server.Connected += onConnected;
-            var engine = new NamedPipeClientStream(".", "NPtest", PipeDirection.InOut, PipeOptions.Asynchronous);
-            await engine.ConnectAsync(10000);
-            await connected.Task.WaitAsync(Timeout);
-            server.Connected -= onConnected;
-            return engine;
-        }
-
-        private static async Task<string> ReadMessage(NamedPipeClientStream engine)
-        {
-            byte[] header = new byte[4];
-            await engine.ReadExactlyAsync(header).AsTask().WaitAsync(Timeout);
-            byte[] text = new byte[BinaryPrimitives.ReadInt32LittleEndian(header)];
-            await engine.ReadExactlyAsync(text).AsTask().WaitAsync(Timeout);
-            return Encoding.UTF8.GetString(text);
         }
     }
 }

@@ -1,11 +1,9 @@
 using System;
-using System.Buffers.Binary;
 using System.Collections.Generic;
 using System.IO.Abstractions.TestingHelpers;
 using System.IO.Pipes;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
 using UwpChild.Face;
@@ -13,6 +11,7 @@ using UwpChild.HomePage;
 using UwpChild.Interfaces;
 using UwpChild.PickAndMix;
 using Xunit;
+using static UwpChild.Tests.TestEngine;
 
 namespace UwpChild.Tests
 {
@@ -22,29 +21,6 @@ namespace UwpChild.Tests
     /// </summary>
     public class HomeFacePamTests
     {
-        private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
-
-        private static async Task<NamedPipeClientStream> ConnectEngine()
-        {
-            var connected = new TaskCompletionSource();
-            EventHandler onConnected = (s, e) => connected.TrySetResult();
-            MainPipe.GetInstance().Connected += onConnected;
-            var engine = new NamedPipeClientStream(".", "NPtest", PipeDirection.InOut, PipeOptions.Asynchronous);
-            await engine.ConnectAsync(10000);
-            await connected.Task.WaitAsync(Timeout);
-            MainPipe.GetInstance().Connected -= onConnected;
-            return engine;
-        }
-
-        private static async Task<string> ReadMessage(NamedPipeClientStream engine)
-        {
-            byte[] header = new byte[4];
-            await engine.ReadExactlyAsync(header).AsTask().WaitAsync(Timeout);
-            byte[] text = new byte[BinaryPrimitives.ReadInt32LittleEndian(header)];
-            await engine.ReadExactlyAsync(text).AsTask().WaitAsync(Timeout);
-            return Encoding.UTF8.GetString(text);
-        }
-
         private sealed class LoadedFaceSettings : ISettingsRepository<FaceSettings>
         {
             public LoadedFaceSettings(FaceSettings settings) => SettingsConfig = settings;
