@@ -10,6 +10,8 @@ namespace UwpChild
     {
         public App()
         {
+            // The XAML runtime finds every page and custom type through the app's metadata provider.
+            this.MetadataProviders.Add(new UwpChild_XamlTypeInfo.XamlMetaDataProvider());
             this.Initialize();
             this.InitializeComponent();
         }

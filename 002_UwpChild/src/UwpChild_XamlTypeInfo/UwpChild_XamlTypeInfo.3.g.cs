@@ -106,7 +106,7 @@ namespace UwpChild.UwpChild_XamlTypeInfo
         }
         private void set_91_FaceSettingOverall_ViewModel(object instance, object Value)
         {
-            ((global::UwpChild.Face.FaceSettingOverall)instance).ViewModel = (global::FaceViewModel)Value;
+            ((global::UwpChild.Face.FaceSettingOverall)instance).ViewModel = (global::UwpChild.FaceViewModel)Value;
         }
         private object get_92_ProgressBar_IsIndeterminate(object instance)
         {
@@ -142,7 +142,7 @@ namespace UwpChild.UwpChild_XamlTypeInfo
         }
         private void set_96_ClassicMouse_ViewModel(object instance, object Value)
         {
-            ((global::UwpChild.Hands.ClassicMouse)instance).ViewModel = (global::HandsViewModel)Value;
+            ((global::UwpChild.Hands.ClassicMouse)instance).ViewModel = (global::UwpChild.HandsViewModel)Value;
         }
         private object get_97_InAirKeyboard_ViewModel(object instance)
         {
@@ -150,7 +150,7 @@ namespace UwpChild.UwpChild_XamlTypeInfo
         }
         private void set_97_InAirKeyboard_ViewModel(object instance, object Value)
         {
-            ((global::UwpChild.Hands.InAirKeyboard)instance).ViewModel = (global::HandsViewModel)Value;
+            ((global::UwpChild.Hands.InAirKeyboard)instance).ViewModel = (global::UwpChild.HandsViewModel)Value;
         }
         private object get_98_Joystick_ViewModel(object instance)
         {
@@ -158,7 +158,7 @@ namespace UwpChild.UwpChild_XamlTypeInfo
         }
         private void set_98_Joystick_ViewModel(object instance, object Value)
         {
-            ((global::UwpChild.Hands.Joystick)instance).ViewModel = (global::HandsViewModel)Value;
+            ((global::UwpChild.Hands.Joystick)instance).ViewModel = (global::UwpChild.HandsViewModel)Value;
         }
         private object get_99_TouchlessInking_ViewModel(object instance)
         {
@@ -166,7 +166,7 @@ namespace UwpChild.UwpChild_XamlTypeInfo
         }
         private void set_99_TouchlessInking_ViewModel(object instance, object Value)
         {
-            ((global::UwpChild.Hands.TouchlessInking)instance).ViewModel = (global::HandsViewModel)Value;
+            ((global::UwpChild.Hands.TouchlessInking)instance).ViewModel = (global::UwpChild.HandsViewModel)Value;
         }
         private object get_100_Touchpoints_ViewModel(object instance)
         {
@@ -174,7 +174,7 @@ namespace UwpChild.UwpChild_XamlTypeInfo
         }
         private void set_100_Touchpoints_ViewModel(object instance, object Value)
         {
-            ((global::UwpChild.Hands.Touchpoints)instance).ViewModel = (global::HandsViewModel)Value;
+            ((global::UwpChild.Hands.Touchpoints)instance).ViewModel = (global::UwpChild.HandsViewModel)Value;
         }
         private object get_101_SupData_SupervisorsName(object instance)
         {
@@ -206,7 +206,7 @@ namespace UwpChild.UwpChild_XamlTypeInfo
         }
         private void set_105_MIHome_ViewModel(object instance, object Value)
         {
-            ((global::UwpChild.HomePage.MIHome)instance).ViewModel = (global::HomeViewModel)Value;
+            ((global::UwpChild.HomePage.MIHome)instance).ViewModel = (global::UwpChild.HomeViewModel)Value;
         }
         private object get_106_PAMMouseMode_moventModeList(object instance)
         {

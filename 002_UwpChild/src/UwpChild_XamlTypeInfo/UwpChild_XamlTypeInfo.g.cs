@@ -32,7 +32,7 @@ namespace UwpChild.UwpChild_XamlTypeInfo
         }
         private object Activate_45_Observable()
         {
-            return new global::Observable();
+            return new global::UwpChild.Observable();
         }
         private object Activate_46_AdvancedExerciseConfigEquipment()
         {
@@ -444,11 +444,11 @@ namespace UwpChild.UwpChild_XamlTypeInfo
         }
         private object Activate_163_RootPage()
         {
-            return new global::RootPage();
+            return new global::UwpChild.RootPage();
         }
         private object Activate_164_RootViewModel()
         {
-            return new global::RootViewModel();
+            return new global::UwpChild.RootViewModel();
         }
         private object Activate_168_TreeViewNode()
         {
