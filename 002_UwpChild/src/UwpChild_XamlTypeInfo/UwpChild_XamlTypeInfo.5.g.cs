@@ -130,11 +130,8 @@ namespace UwpChild.UwpChild_XamlTypeInfo
         public virtual bool IsDictionary { get { throw new global::System.NotImplementedException(); } }
         public virtual bool IsMarkupExtension { get { throw new global::System.NotImplementedException(); } }
         public virtual bool IsBindable { get { throw new global::System.NotImplementedException(); } }
-        public virtual bool IsReturnTypeStub { get { throw new global::System.NotImplementedException(); } }
-        public virtual bool IsLocalType { get { throw new global::System.NotImplementedException(); } }
         public virtual global::Windows.UI.Xaml.Markup.IXamlType ItemType { get { throw new global::System.NotImplementedException(); } }
         public virtual global::Windows.UI.Xaml.Markup.IXamlType KeyType { get { throw new global::System.NotImplementedException(); } }
-        public virtual global::Windows.UI.Xaml.Markup.IXamlType BoxedType { get { throw new global::System.NotImplementedException(); } }
         public virtual object ActivateInstance() { throw new global::System.NotImplementedException(); }
         public virtual void AddToMap(object instance, object key, object item) { throw new global::System.NotImplementedException(); }
         public virtual void AddToVector(object instance, object item) { throw new global::System.NotImplementedException(); }
@@ -177,11 +174,11 @@ namespace UwpChild.UwpChild_XamlTypeInfo
         public override bool IsDictionary { get { return DictionaryAdd != null; } }
         public override bool IsMarkupExtension { get { return false; } }
         public override bool IsBindable { get { return _isBindable; } }
-        public override bool IsReturnTypeStub { get { return _isReturnTypeStub; } }
-        public override bool IsLocalType { get { return _isLocalType; } }
+        public bool IsReturnTypeStub { get { return _isReturnTypeStub; } }
+        public bool IsLocalType { get { return _isLocalType; } }
         public override global::Windows.UI.Xaml.Markup.IXamlType ItemType { get { return null; } }
         public override global::Windows.UI.Xaml.Markup.IXamlType KeyType { get { return null; } }
-        public override global::Windows.UI.Xaml.Markup.IXamlType BoxedType { get { return _boxedType; } }
+        public global::Windows.UI.Xaml.Markup.IXamlType BoxedType { get { return _boxedType; } }
 
         public override global::Windows.UI.Xaml.Markup.IXamlMember ContentProperty
         {
