@@ -4750,6 +4750,7 @@ namespace UwpChild
 		public void ExerciseStart() {
 			var pipe = MainPipe.GetInstance();
 			pipe.WriteString($"UPDATE: mode/current_mode=" + ExerciseViewModel.CurrentExerciseMode);
+			HomePage.MIHomeMainButtons.CurrentModeString = "Exercises";
 
 			RootPage.StartMode();
 		}
@@ -4918,9 +4919,7 @@ namespace UwpChild
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_1/landmark=" + this.cus_t_1_landmark;
 					break;
 				case "cus_t_1_name":
-					// The backing field is sent as it is: the name setter has already reduced it
-					// to "custom_" followed by one character.
-					mode = "UPDATE: events/custom_1_extremity/args/extremity_name=" + this.cus_t_1_name;
+					mode = "UPDATE: events/custom_1_extremity/args/extremity_name=custom_1";
 					break;
 				case "cus_t_1_action":
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_1/action=" + this.cus_t_1_action;
@@ -4939,7 +4938,7 @@ namespace UwpChild
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_2/landmark=" + this.cus_t_2_landmark;
 					break;
 				case "cus_t_2_name":
-					mode = "UPDATE: events/custom_2_extremity/args/extremity_name=" + this.cus_t_2_name;
+					mode = "UPDATE: events/custom_2_extremity/args/extremity_name=custom_2";
 					break;
 				case "cus_t_2_action":
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_2/action=" + this.cus_t_2_action;
@@ -4956,7 +4955,7 @@ namespace UwpChild
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_3/landmark=" + this.cus_t_3_landmark;
 					break;
 				case "cus_t_3_name":
-					mode = "UPDATE: events/custom_3_extremity/args/extremity_name=" + this.cus_t_3_name;
+					mode = "UPDATE: events/custom_3_extremity/args/extremity_name=custom_3";
 					break;
 				case "cus_t_3_action":
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_3/action=" + this.cus_t_3_action;
@@ -4973,7 +4972,7 @@ namespace UwpChild
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_4/landmark=" + this.cus_t_4_landmark;
 					break;
 				case "cus_t_4_name":
-					mode = "UPDATE: events/custom_4_extremity/args/extremity_name=" + this.cus_t_4_name;
+					mode = "UPDATE: events/custom_4_extremity/args/extremity_name=custom_4";
 					break;
 				case "cus_t_4_action":
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_4/action=" + this.cus_t_4_action;
@@ -4990,7 +4989,7 @@ namespace UwpChild
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_5/landmark=" + this.cus_t_5_landmark;
 					break;
 				case "cus_t_5_name":
-					mode = "UPDATE: events/custom_5_extremity/args/extremity_name=" + this.cus_t_5_name;
+					mode = "UPDATE: events/custom_5_extremity/args/extremity_name=custom_5";
 					break;
 				case "cus_t_5_action":
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_5/action=" + this.cus_t_5_action;
@@ -5007,7 +5006,7 @@ namespace UwpChild
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_6/landmark=" + this.cus_t_6_landmark;
 					break;
 				case "cus_t_6_name":
-					mode = "UPDATE: events/custom_6_extremity/args/extremity_name=" + this.cus_t_6_name;
+					mode = "UPDATE: events/custom_6_extremity/args/extremity_name=custom_6";
 					break;
 				case "cus_t_6_action":
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_6/action=" + this.cus_t_6_action;
@@ -5024,7 +5023,7 @@ namespace UwpChild
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_7/landmark=" + this.cus_t_7_landmark;
 					break;
 				case "cus_t_7_name":
-					mode = "UPDATE: events/custom_7_extremity/args/extremity_name=" + this.cus_t_7_name;
+					mode = "UPDATE: events/custom_7_extremity/args/extremity_name=custom_7";
 					break;
 				case "cus_t_7_action":
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_7/action=" + this.cus_t_7_action;
@@ -5041,7 +5040,7 @@ namespace UwpChild
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_8/landmark=" + this.cus_t_8_landmark;
 					break;
 				case "cus_t_8_name":
-					mode = "UPDATE: events/custom_8_extremity/args/extremity_name=" + this.cus_t_8_name;
+					mode = "UPDATE: events/custom_8_extremity/args/extremity_name=custom_8";
 					break;
 				case "cus_t_8_action":
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_8/action=" + this.cus_t_8_action;
@@ -5058,7 +5057,7 @@ namespace UwpChild
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_9/landmark=" + this.cus_t_9_landmark;
 					break;
 				case "cus_t_9_name":
-					mode = "UPDATE: events/custom_9_extremity/args/extremity_name=" + this.cus_t_9_name;
+					mode = "UPDATE: events/custom_9_extremity/args/extremity_name=custom_9";
 					break;
 				case "cus_t_9_action":
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_9/action=" + this.cus_t_9_action;
@@ -5075,7 +5074,7 @@ namespace UwpChild
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_10/landmark=" + this.cus_t_10_landmark;
 					break;
 				case "cus_t_10_name":
-					mode = "UPDATE: events/custom_10_extremity/args/extremity_name=" + this.cus_t_10_name;
+					mode = "UPDATE: events/custom_10_extremity/args/extremity_name=custom_10";
 					break;
 				case "cus_t_10_action":
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_10/action=" + this.cus_t_10_action;
@@ -5092,7 +5091,7 @@ namespace UwpChild
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_11/landmark=" + this.cus_t_11_landmark;
 					break;
 				case "cus_t_11_name":
-					mode = "UPDATE: events/custom_11_extremity/args/extremity_name=" + this.cus_t_11_name;
+					mode = "UPDATE: events/custom_11_extremity/args/extremity_name=custom_11";
 					break;
 				case "cus_t_11_action":
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_11/action=" + this.cus_t_11_action;
@@ -5109,7 +5108,7 @@ namespace UwpChild
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_12/landmark=" + this.cus_t_12_landmark;
 					break;
 				case "cus_t_12_name":
-					mode = "UPDATE: events/custom_12_extremity/args/extremity_name=" + this.cus_t_12_name;
+					mode = "UPDATE: events/custom_12_extremity/args/extremity_name=custom_12";
 					break;
 				case "cus_t_12_action":
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_12/action=" + this.cus_t_12_action;
@@ -5126,7 +5125,7 @@ namespace UwpChild
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_13/landmark=" + this.cus_t_13_landmark;
 					break;
 				case "cus_t_13_name":
-					mode = "UPDATE: events/custom_13_extremity/args/extremity_name=" + this.cus_t_13_name;
+					mode = "UPDATE: events/custom_13_extremity/args/extremity_name=custom_13";
 					break;
 				case "cus_t_13_action":
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_13/action=" + this.cus_t_13_action;
@@ -5143,7 +5142,7 @@ namespace UwpChild
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_14/landmark=" + this.cus_t_14_landmark;
 					break;
 				case "cus_t_14_name":
-					mode = "UPDATE: events/custom_14_extremity/args/extremity_name=" + this.cus_t_14_name;
+					mode = "UPDATE: events/custom_14_extremity/args/extremity_name=custom_14";
 					break;
 				case "cus_t_14_action":
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_14/action=" + this.cus_t_14_action;
@@ -5160,7 +5159,7 @@ namespace UwpChild
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_15/landmark=" + this.cus_t_15_landmark;
 					break;
 				case "cus_t_15_name":
-					mode = "UPDATE: events/custom_15_extremity/args/extremity_name=" + this.cus_t_15_name;
+					mode = "UPDATE: events/custom_15_extremity/args/extremity_name=custom_15";
 					break;
 				case "cus_t_15_action":
 					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_15/action=" + this.cus_t_15_action;

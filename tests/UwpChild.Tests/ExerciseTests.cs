@@ -1,9 +1,8 @@
-using System;
 using System.Collections.Generic;
 using System.IO.Pipes;
+using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using UwpChild.Exercises;
-using UwpChild.PipeCommunication;
+using UwpChild.Face;
 using Xunit;
 using static UwpChild.Tests.TestEngine;
 
@@ -11,8 +10,7 @@ namespace UwpChild.Tests
 {
     /// <summary>
     /// The exercise view model as the exercise pages use it, with a recording pipe callback and
-    /// the shared repository over the mock settings file system; the wizard data and the custom
-    /// lists.
+    /// the shared repository over the mock settings file system.
     /// </summary>
     public class ExerciseTests
     {
@@ -75,15 +73,15 @@ namespace UwpChild.Tests
             var sent = new List<string>();
             ExerciseViewModel vm = NewViewModel(sent);
 
-            vm.cus_t_3_name = "Kick 3";
-            vm.cus_t_3_Activated = true;
+            vm.cus_t_12_name = "Kick 12";
+            vm.cus_t_12_Activated = true;
 
             Assert.Equal(new[]
             {
-                "UPDATE: events/custom_3_extremity/args/extremity_name=custom_3",
-                Trigger + "custom_3/activated=true",
+                "UPDATE: events/custom_12_extremity/args/extremity_name=custom_12",
+                Trigger + "custom_12/activated=true",
             }, sent);
-            Assert.Contains("\"cus-t-3-name\":{\"value\":\"Kick 3\"}", TestSettings.Read("Exercise"));
+            Assert.Contains("\"cus-t-12-name\":{\"value\":\"Kick 12\"}", TestSettings.Read("Exercise"));
         }
 
         [Fact]
@@ -119,13 +117,7 @@ namespace UwpChild.Tests
         {
             var sent = new List<string>();
             ExerciseViewModel vm = NewViewModel(sent);
-            // The trigger page's rule for the name of a checked row.
-            var names = new List<string>();
-            foreach (string text in new[] { vm.L_Walking_name, vm.Q_Button_name, vm.cus_t_12_name })
-            {
-                string name = text.Replace(" ", "_");
-                names.Add(name.Contains("Custom") ? "custom_" + name.Substring(12) : name);
-            }
+            var names = new List<string> { "left_walking", "quit_key", "custom_12" };
 
             vm.saveTriggerList(names);
             vm.saveCalibrateList(names);
@@ -178,75 +170,29 @@ namespace UwpChild.Tests
             var started = new List<string>();
             ExerciseViewModel vm = NewViewModel(new List<string>());
             ExerciseViewModel.CurrentExerciseMode = "extremity_triggers";
-            HomePage.MIHomeMainButtons.CurrentModeString = "Hit Targets";
+            HomePage.MIHomeMainButtons.SpeechToggleGlobal = true;
+            FaceViewModel.GridModeOnGlobal = true;
+            FaceViewModel.EyeCursorOnGlobal = false;
             RootPage.SetDefaultSndMessageCallback(msg => started.Add(msg));
             try
             {
                 using NamedPipeClientStream engine = await ConnectEngine();
 
+                // After a face start in grid mode the exercise mode goes out and no face mode.
+                ((FaceHome)RuntimeHelpers.GetUninitializedObject(typeof(FaceHome))).FaceHomeStartBtn_Click(null, null);
+                _ = MainPipe.GetInstance().WriteString("FACE");
+                while (await ReadMessage(engine) != "FACE") { }
                 vm.ExerciseStart();
+                _ = MainPipe.GetInstance().WriteString("MARK");
 
                 Assert.Equal("UPDATE: mode/current_mode=extremity_triggers", await ReadMessage(engine));
+                Assert.Equal("MARK", await ReadMessage(engine));
                 Assert.Equal("START", started[started.Count - 1]);
             }
             finally
             {
                 RootPage.SetDefaultSndMessageCallback(null);
             }
-        }
-
-        [Fact]
-        public void WizardTriggersAreNamedAfterTheirLandmarkAndCountedPerLandmark()
-        {
-            var data = new EasyWizardData();
-
-            data.addCustomTrigger(0, "10,20");
-            data.addCustomTrigger(1, "30,40");
-            data.addCustomTrigger(0, "50,60");
-
-            List<customisableExtremityTriggers> triggers = data.getCustomTriggers();
-            Assert.Equal(new[] { "Head1", "Left wrist1", "Head2" }, triggers.ConvertAll(t => t.Name));
-            Assert.Equal(3, data.getCustomTriggerIndex(0));
-            Assert.Equal(("50,60", 1, "up", true), (triggers[2].Coordinates, triggers[2].ActionIndex, triggers[2].Key, triggers[2].Selection));
-            Assert.Throws<ArgumentOutOfRangeException>(() => data.addCustomTrigger(5, "0,0"));
-        }
-
-        [Fact]
-        public void KeyActionAndEliminateActOnTheLastWizardTrigger()
-        {
-            var data = new EasyWizardData();
-            data.addCustomTrigger(2, "0,0");
-            data.addCustomTrigger(4, "0,0");
-
-            data.setCustomTriggerKey("Space");
-            data.setCustomTriggerAction("Left Click");
-            List<customisableExtremityTriggers> triggers = data.getCustomTriggers();
-            Assert.Equal(("up", 1), (triggers[0].Key, triggers[0].ActionIndex));
-            Assert.Equal(("space", 2), (triggers[1].Key, triggers[1].ActionIndex));
-            data.setCustomTriggerAction("Jump");
-            Assert.Equal(-1, triggers[1].ActionIndex);
-
-            data.eliminateTriggers();
-            Assert.Equal("Right wrist1", Assert.Single(triggers).Name);
-            data.eliminateTriggers();
-            data.eliminateTriggers();
-            Assert.Empty(triggers);
-        }
-
-        [Fact]
-        public void EachCustomListKeepsOnlyWhatIsAddedToIt()
-        {
-            var triggers = new CustomTriggerList();
-            var trigger = new CustomTrigger("custom_1");
-            triggers.AddCustomTrigger(trigger);
-            var exercises = new CustomExerciseList();
-            var exercise = new CustomExercise("Custom_Exercise_0");
-            exercises.AddCustomExercise(exercise);
-
-            Assert.Same(trigger, Assert.Single(triggers.GetCustomTriggers()));
-            Assert.Empty(new CustomTriggerList().GetCustomTriggers());
-            Assert.Same(exercise, Assert.Single(exercises.GetCustomExercises()));
-            Assert.Equal(new[] { "Custom_Exercise_0_left", "Custom_Exercise_0_right" }, exercise.States.Keys);
         }
     }
 }

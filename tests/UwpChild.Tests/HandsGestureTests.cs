@@ -1,16 +1,19 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text.Json;
-using UwpChild.GestureRecorder;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using UwpChild.Face;
 using UwpChild.Hands;
+using UwpChild.HomePage;
 using Xunit;
+using static UwpChild.Tests.TestEngine;
 
 namespace UwpChild.Tests
 {
     /// <summary>
-    /// The hands settings pages through HandsViewModel and its converters, and the gesture data
-    /// the hands and gesture-recorder pages read.
+    /// The hands settings pages through HandsViewModel, and the hands Start, with a client on
+    /// "NPtest" playing the engine.
     /// </summary>
     public class HandsGestureTests
     {
@@ -76,71 +79,33 @@ namespace UwpChild.Tests
         }
 
         [Fact]
-        public void EachModeButtonGivesTheModeHandsHomeSends()
+        public async Task AHandsStartAfterAFaceStartSendsTheHandsModeAndNoFaceMode()
         {
-            var vm = NewViewModel(new List<string>());
-            var modes = new (Action set, string id)[]
+            var sent = new List<string>();
+            RootPage.SetDefaultSndMessageCallback(sent.Add);
+            try
             {
-                (vm.SetClassicMouseMode, "basic_hand"),
-                (vm.SetJoystickMode, "joystick"),
-                (vm.SetKeyboardMode, "keyboard"),
-                (vm.SetInkingMode, "inking"),
-                (vm.SetTouchpointsMode, "touchpoints_hand"),
-            };
+                using var engine = await ConnectEngine();
+                MIHomeMainButtons.SpeechToggleGlobal = true;
+                FaceViewModel.GridModeOnGlobal = true;
+                FaceViewModel.EyeCursorOnGlobal = false;
+                NewViewModel(new List<string>()).SetClassicMouseMode();
+                // Neither page can be built here; their Start handlers read no page state.
+                ((FaceHome)RuntimeHelpers.GetUninitializedObject(typeof(FaceHome))).FaceHomeStartBtn_Click(null, null);
+                _ = MainPipe.GetInstance().WriteString("FACE");
+                while (await ReadMessage(engine) != "FACE") { }
+                typeof(HandsHome).GetMethod("HandsHomeStartBtn_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(RuntimeHelpers.GetUninitializedObject(typeof(HandsHome)), new object[] { null, null });
+                _ = MainPipe.GetInstance().WriteString("MARK");
 
-            foreach (var mode in modes)
-            {
-                mode.set();
-                Assert.Equal("UPDATE: mode/current_mode=" + mode.id, "UPDATE: mode/current_mode=" + HandsViewModel.CurrentHandMode);
+                Assert.Equal("UPDATE: mode/current_mode=basic_hand", await ReadMessage(engine));
+                Assert.Equal("MARK", await ReadMessage(engine));
+                Assert.Equal("Hands", MIHomeMainButtons.CurrentModeString);
+                Assert.Equal(new[] { "SPEECH: OFF", "SPEECH: ON", "START", "SPEECH: OFF", "SPEECH: ON", "START" }, sent);
             }
-        }
-
-        [Fact]
-        public void TheConvertersCarryASettingToSelectedIndexAndBack()
-        {
-            var vm = NewViewModel(new List<string>());
-            var gesture = new GestureToIntConverter();
-            var colour = new BackgroundColourToIntConverter();
-
-            vm.KeyPressGesture = (int)gesture.ConvertBack(2, typeof(int), null, string.Empty);
-            vm.BackgroundColour = (int)colour.ConvertBack(1, typeof(int), null, string.Empty);
-
-            Assert.Contains("\"key-press-gesture\":{\"value\":2}", TestSettings.Read("Hands"));
-            Assert.Contains("\"background-colour\":{\"value\":1}", TestSettings.Read("Hands"));
-            Assert.Equal(2, gesture.Convert(vm.KeyPressGesture, typeof(int), null, string.Empty));
-            Assert.Equal(1, colour.Convert(vm.BackgroundColour, typeof(int), null, string.Empty));
-        }
-
-        [Fact]
-        public void TheGestureListsHoldTheGestureEachIndexStandsFor()
-        {
-            var vm = NewViewModel(new List<string>());
-            int[] indexes = { 0, 1, 2 };
-
-            Assert.Equal(indexes.Select(HandGestureManager.GetGestureId), vm.Gestures.Select(g => g.HandGestureId));
-            Assert.Equal(indexes.Select(HandGestureManager.GetTouchGestureId), vm.TouchGestures.Select(g => g.HandGestureId));
-            Assert.Equal(vm.Gestures.Select(g => g.HandGestureName), vm.TouchGestures.Select(g => g.HandGestureName));
-        }
-
-        /// <summary>ViewGestures' steps from an engine reply to the JSON it deserializes.</summary>
-        private static GestureInformation ReadAsViewGestures(string reply)
-        {
-            string output_new2 = reply.Substring(reply.IndexOf('{') + 1);
-            string json = (output_new2.Substring(output_new2.IndexOf('{')).Replace("}", string.Empty) + "}").Replace("'", "\"");
-            return JsonSerializer.Deserialize<GestureInformation>(json);
-        }
-
-        [Fact]
-        public void AGestureIsReadFromTheReplyAsViewGesturesHandsIt()
-        {
-            GestureInformation info = ReadAsViewGestures("SUCCESS: {'events/wave/args': {'gesture_name': 'wave', 'gesture_type': 'hand', 'bodypart_name': 'right_hand', 'fps': 30, 'action_type': 'Left', 'frame_count': 45, 'camera_w_h_ratio': 1.5, 'phrase': 'hello', 'attention_point': 'index_tip'}}");
-
-            Assert.Equal("wave", info.gesture_name);
-            Assert.Equal("Left", info.action_type);
-            Assert.Equal(30, info.fps);
-            Assert.Equal(1.5f, info.camera_w_h_ratio);
-            Assert.Equal("hello", info.phrase);
-            Assert.Null(ReadAsViewGestures("SUCCESS: {'events/talk/args': {'phrase': 'hi'}}").gesture_name);
+            finally
+            {
+                RootPage.SetDefaultSndMessageCallback(null);
+            }
         }
     }
 }

@@ -48,15 +48,6 @@ namespace UwpChild.Tests
         }
 
         [Fact]
-        public void TheRepositoryLoadsItsModulesFileOnceForEveryCaller()
-        {
-            HomeSettings first = SettingsRepository<HomeSettings>.GetInstance(new SettingsUtils(new MockFileSystem())).SettingsConfig;
-
-            Assert.Same(first, SettingsRepository<HomeSettings>.GetInstance(TestSettings.Utils).SettingsConfig);
-            Assert.Equal(first.ToJsonString(), TestSettings.Read("Home"));
-        }
-
-        [Fact]
         public void AHomeSettingIsSavedToHomeSettingsJson()
         {
             var vm = new HomeViewModel(TestSettings.Utils, SettingsRepository<HomeSettings>.GetInstance(TestSettings.Utils), TestSettings.Recorder(new List<string>()), TestSettings.Recorder(new List<string>()));

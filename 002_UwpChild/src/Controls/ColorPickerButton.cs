@@ -4,7 +4,7 @@ using Windows.UI.Xaml.Controls;
 namespace UwpChild.Controls
 {
     /// <summary>
-    /// A button that holds the colour chosen with it.
+    /// A type the metadata provider names, with the members it names.
     /// </summary>
     public sealed class ColorPickerButton : UserControl
     {

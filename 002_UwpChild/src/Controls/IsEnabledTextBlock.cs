@@ -3,7 +3,7 @@ using Windows.UI.Xaml.Controls;
 namespace UwpChild.Controls
 {
     /// <summary>
-    /// A text that is drawn dimmed when the control is disabled.
+    /// A type the metadata provider names, with the members it names.
     /// </summary>
     public sealed class IsEnabledTextBlock : Control
     {

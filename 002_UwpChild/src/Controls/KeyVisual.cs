@@ -10,7 +10,7 @@ namespace UwpChild.Controls
     }
 
     /// <summary>
-    /// A keyboard key drawn as a key cap.
+    /// A type the metadata provider names, with the members it names.
     /// </summary>
     public sealed class KeyVisual : Control
     {

@@ -3,7 +3,7 @@ using Windows.UI.Xaml.Controls;
 namespace UwpChild.Controls
 {
     /// <summary>
-    /// One setting: its header, description and icon beside the control that changes it.
+    /// A type the metadata provider names, with the members it names.
     /// </summary>
     public sealed class Setting : ContentControl
     {

@@ -3,7 +3,7 @@ using Windows.UI.Xaml.Controls;
 namespace UwpChild.Controls
 {
     /// <summary>
-    /// Settings shown together under a header.
+    /// A type the metadata provider names, with the members it names.
     /// </summary>
     public sealed class SettingsGroup : ItemsControl
     {

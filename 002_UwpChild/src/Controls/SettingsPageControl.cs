@@ -5,7 +5,7 @@ using Windows.UI.Xaml.Controls;
 namespace UwpChild.Controls
 {
     /// <summary>
-    /// A link shown beside a settings page.
+    /// A type the metadata provider names, with the members it names.
     /// </summary>
     public sealed class PageLink
     {
@@ -15,7 +15,7 @@ namespace UwpChild.Controls
     }
 
     /// <summary>
-    /// The frame of a module's settings page: title, description, image, links and the settings.
+    /// A type the metadata provider names, with the members it names.
     /// </summary>
     public sealed class SettingsPageControl : UserControl
     {

@@ -14,16 +14,19 @@ using Windows.UI.Xaml.Input;
 namespace UwpChild.Exercises
 {
     /// <summary>
-    /// An empty page that can be used on its own or navigated to within a Frame.
+    /// Opened by the overview's Upload button. Nothing yet says what it uploads, so it leads back
+    /// to the overview; it sends nothing.
     /// </summary>
     public sealed partial class AdvancedExerciseUpload : Page
     {
-        /// <summary>
-        /// The layout is an empty grid with no handlers, so construction only loads the markup.
-        /// </summary>
         public AdvancedExerciseUpload()
         {
             this.InitializeComponent();
+        }
+
+        private void Back_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(typeof(AdvancedExerciseOverview));
         }
     }
 }

@@ -37,6 +37,7 @@ namespace UwpChild.GestureRecorder
         private async void Test_Click(object sender, RoutedEventArgs e) 
         {
             await MainPipe.GetInstance().WriteString("UPDATE: mode/current_mode=customize_gesture_calibration");
+            MIHomeMainButtons.CurrentModeString = "Custom Gestures";
             RootPage.StartMode();
         }
 

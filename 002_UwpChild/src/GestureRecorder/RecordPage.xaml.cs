@@ -1,6 +1,5 @@
 using System;
-using Windows.Media.Capture;
-using Windows.Storage;
+using Windows.System;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using UwpChild.Services;
@@ -8,8 +7,8 @@ using UwpChild.Services;
 namespace UwpChild.GestureRecorder
 {
     /// <summary>
-    /// First step of recording a gesture: a short clip taken with the system camera capture UI,
-    /// saved in the Videos folder, where ReviewSavePage's file picker opens.
+    /// First step of recording a gesture: Record opens Windows' Camera app, which saves the clip in
+    /// the Camera Roll, and goes on to ReviewSavePage, whose Choose File picks it.
     /// </summary>
     public sealed partial class RecordPage : Page
     {
@@ -25,18 +24,9 @@ namespace UwpChild.GestureRecorder
 
         private async void recordButton_Click(object sender, RoutedEventArgs e)
         {
-            // Capped at the 10 seconds that ReviewSavePage accepts.
-            CameraCaptureUI captureUI = new CameraCaptureUI();
-            captureUI.VideoSettings.Format = CameraCaptureUIVideoFormat.Mp4;
-            captureUI.VideoSettings.MaxDurationInSeconds = 10;
-
-            StorageFile video = await captureUI.CaptureFileAsync(CameraCaptureUIMode.Video);
-
-            // A cancelled capture gives null and leaves the user on this page.
-            if (video != null)
+            // The system capture UI runs only in UWP apps, not in a XAML island in a desktop window.
+            if (await Launcher.LaunchUriAsync(new Uri("microsoft.windows.camera:")))
             {
-                StorageFolder videos = await StorageFolder.GetFolderFromPathAsync(Environment.GetFolderPath(Environment.SpecialFolder.MyVideos));
-                await video.MoveAsync(videos, video.Name, NameCollisionOption.GenerateUniqueName);
                 NavigationService.Navigate(typeof(ReviewSavePage));
             }
         }

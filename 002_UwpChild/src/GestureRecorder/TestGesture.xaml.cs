@@ -75,12 +75,15 @@ namespace UwpChild.GestureRecorder
             string right_click = motionToEventDict[(string)RightClickMode.SelectedValue];
             string customize_events = "";
 
-            await MainPipe.GetInstance().WriteString("GET: mode/modes/customize");
-            // A new handler is added on every Next press and never removed, so repeated clicks
-            // stack handlers on the shared pipe.
-            MainPipe.GetInstance().DataReceived += (sndr, args) => Helpers.BeginInvoke(this, async () =>
+            // Attached before the GET so the reply cannot arrive first; it takes the first reply
+            // and removes itself, so each press goes on once.
+            EventHandler<PipeEventArgs> onReply = null;
+            onReply = (sndr, args) =>
             {
-                if (args.String.Contains("SUCCESS: {'mode/modes/customize':"))
+                if (!args.String.Contains("SUCCESS: {'mode/modes/customize':"))
+                    return;
+                MainPipe.GetInstance().DataReceived -= onReply;
+                Helpers.BeginInvoke(this, async () =>
                 {
                     // Keeps the text after the first '[', then strips '}', ']' and swaps single
                     // quotes for double, so "SUCCESS: {'mode/modes/customize': ['a', 'b']}"
@@ -91,25 +94,25 @@ namespace UwpChild.GestureRecorder
                     customize_events = customize_events.Replace("}", string.Empty);
                     customize_events = customize_events.Replace("]", string.Empty);
                     customize_events = customize_events.Replace("'", "\"");
-                }
-            });
 
-
-            // The reply is handled asynchronously, so customize_events may still be empty when the
-            // UPDATE below is built.
-            await MainPipe.GetInstance().WriteString("ADD: mode/modes=customize_mode");
-            if (CreateGesturePage.double_click)
-            {
-                await MainPipe.GetInstance().WriteString($"UPDATE: mode/modes/customize_mode=[\"{motion}\", \"{left_click}\", \"{right_click}\", {customize_events}]");
-            }
-            else
-            {
-                string double_click = motionToEventDict[(string)DoubleClickMode.SelectedValue];
-                await MainPipe.GetInstance().WriteString($"UPDATE: mode/modes/customize_mode=[\"{motion}\", \"{left_click}\", \"{right_click}\", \"{double_click}\", {customize_events}]");
-            }
-            // Switches the service to the new mode only after its event list has been sent.
-            await MainPipe.GetInstance().WriteString($"UPDATE: mode/current_mode=customize_mode");
-            NavigationService.Navigate(typeof(SaveCustom), null, null);
+                    await MainPipe.GetInstance().WriteString("ADD: mode/modes=customize_mode");
+                    if (CreateGesturePage.double_click)
+                    {
+                        await MainPipe.GetInstance().WriteString($"UPDATE: mode/modes/customize_mode=[\"{motion}\", \"{left_click}\", \"{right_click}\", {customize_events}]");
+                    }
+                    else
+                    {
+                        string double_click = motionToEventDict[(string)DoubleClickMode.SelectedValue];
+                        await MainPipe.GetInstance().WriteString($"UPDATE: mode/modes/customize_mode=[\"{motion}\", \"{left_click}\", \"{right_click}\", \"{double_click}\", {customize_events}]");
+                    }
+                    // Switches the service to the new mode only after its event list has been sent.
+                    await MainPipe.GetInstance().WriteString($"UPDATE: mode/current_mode=customize_mode");
+                    HomePage.MIHomeMainButtons.CurrentModeString = "Custom Gestures";
+                    NavigationService.Navigate(typeof(SaveCustom), null, null);
+                });
+            };
+            MainPipe.GetInstance().DataReceived += onReply;
+            await MainPipe.GetInstance().WriteString("GET: mode/modes/customize");
         }
     }
 }

@@ -34,6 +34,7 @@ namespace UwpChild.Hands
             // Sends the mode that is current at click time, for example "UPDATE:
             // mode/current_mode=" followed by the CurrentHandMode value.
             MainPipe.GetInstance().WriteString("UPDATE: mode/current_mode=" + HandsViewModel.CurrentHandMode);
+            MIHomeMainButtons.CurrentModeString = "Hands";
             RootPage.StartMode();
         }
 
