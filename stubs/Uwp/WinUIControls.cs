@@ -1,13 +1,11 @@
 // Stand-ins for the WinUI 2 controls and resources (Microsoft.UI.Xaml), which no registry here
-// serves. They carry the members the project's XAML and code use and draw as the inbox controls
-// they derive from.
+// serves. They carry the members the project's XAML, code and metadata provider use. DropDownButton,
+// NumberBox and ProgressBar draw as the inbox controls they derive from, RadioButtons draws its
+// items, and ColorPicker, in no page, draws nothing.
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using global::Windows.Globalization.NumberFormatting;
 using global::Windows.UI;
 using global::Windows.UI.Xaml;
-using global::Windows.UI.Xaml.Controls.Primitives;
-using global::Windows.UI.Xaml.Input;
 using global::Windows.UI.Xaml.Media;
 
 namespace Microsoft.UI.Xaml.Controls
@@ -131,43 +129,19 @@ namespace Microsoft.UI.Xaml.Controls
     /// </summary>
     public class TreeViewNode : DependencyObject
     {
-        public TreeViewNode()
-        {
-            Children = new ChildNodes(this);
-        }
-
         public bool IsExpanded { get; set; }
 
         public bool HasUnrealizedChildren { get; set; }
 
         public object Content { get; set; }
 
-        public IList<TreeViewNode> Children { get; }
+        public IList<TreeViewNode> Children { get; } = new List<TreeViewNode>();
 
-        public TreeViewNode Parent { get; private set; }
+        public TreeViewNode Parent { get; }
 
-        public int Depth => Parent == null ? 0 : Parent.Depth + 1;
+        public int Depth { get; }
 
         public bool HasChildren => Children.Count > 0;
-
-        /// <summary>
-        /// The child nodes; a node added here gets this node as its parent.
-        /// </summary>
-        private sealed class ChildNodes : Collection<TreeViewNode>
-        {
-            private readonly TreeViewNode _owner;
-
-            public ChildNodes(TreeViewNode owner)
-            {
-                _owner = owner;
-            }
-
-            protected override void InsertItem(int index, TreeViewNode item)
-            {
-                item.Parent = _owner;
-                base.InsertItem(index, item);
-            }
-        }
     }
 
     /// <summary>
@@ -175,14 +149,7 @@ namespace Microsoft.UI.Xaml.Controls
     /// </summary>
     public class RadioButtons : global::Windows.UI.Xaml.Controls.ItemsControl
     {
-        public static readonly DependencyProperty HeaderProperty =
-            DependencyProperty.Register(nameof(Header), typeof(object), typeof(RadioButtons), new PropertyMetadata(null));
-
-        public object Header
-        {
-            get => GetValue(HeaderProperty);
-            set => SetValue(HeaderProperty, value);
-        }
+        public object Header { get; set; }
 
         public global::Windows.UI.Xaml.DataTemplate HeaderTemplate { get; set; }
 
@@ -194,20 +161,23 @@ namespace Microsoft.UI.Xaml.Controls
     }
 
     /// <summary>
-    /// A box for a number, with a header.
+    /// A box for a number, with a header: a text box whose Value follows the number typed in it,
+    /// and whose text follows Value.
     /// </summary>
-    public class NumberBox : global::Windows.UI.Xaml.Controls.Control
+    public class NumberBox : global::Windows.UI.Xaml.Controls.TextBox
     {
-        public static readonly DependencyProperty HeaderProperty =
-            DependencyProperty.Register(nameof(Header), typeof(object), typeof(NumberBox), new PropertyMetadata(null));
-
         public static readonly DependencyProperty ValueProperty =
-            DependencyProperty.Register(nameof(Value), typeof(double), typeof(NumberBox), new PropertyMetadata(double.NaN));
+            DependencyProperty.Register(nameof(Value), typeof(double), typeof(NumberBox), new PropertyMetadata(double.NaN, OnValueChanged));
 
-        public object Header
+        public NumberBox()
         {
-            get => GetValue(HeaderProperty);
-            set => SetValue(HeaderProperty, value);
+            TextChanged += (sender, e) =>
+            {
+                if (double.TryParse(Text, out double value))
+                {
+                    Value = value;
+                }
+            };
         }
 
         public double Value
@@ -215,14 +185,6 @@ namespace Microsoft.UI.Xaml.Controls
             get => (double)GetValue(ValueProperty);
             set => SetValue(ValueProperty, value);
         }
-
-        public global::Windows.UI.Xaml.DataTemplate HeaderTemplate { get; set; }
-
-        public object Description { get; set; }
-
-        public string PlaceholderText { get; set; }
-
-        public string Text { get; set; }
 
         public double Minimum { get; set; } = double.MinValue;
 
@@ -242,42 +204,29 @@ namespace Microsoft.UI.Xaml.Controls
 
         public INumberFormatter2 NumberFormatter { get; set; }
 
-        public TextReadingOrder TextReadingOrder { get; set; }
-
-        public TextAlignment TextAlignment { get; set; }
-
-        public InputScope InputScope { get; set; }
-
-        public SolidColorBrush SelectionHighlightColor { get; set; }
-
-        public FlyoutBase SelectionFlyout { get; set; }
-
-        public bool PreventKeyboardDisplayOnProgrammaticFocus { get; set; }
+        /// <summary>
+        /// Writes a new Value into the text, unless the text already reads as that number.
+        /// </summary>
+        private static void OnValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            NumberBox box = (NumberBox)d;
+            if (!double.TryParse(box.Text, out double typed) || typed != box.Value)
+            {
+                box.Text = double.IsNaN(box.Value) ? string.Empty : box.Value.ToString();
+            }
+        }
     }
 
     /// <summary>
     /// A progress bar that can show indeterminate progress.
     /// </summary>
-    public class ProgressBar : RangeBase
+    public class ProgressBar : global::Windows.UI.Xaml.Controls.ProgressBar
     {
-        public static readonly DependencyProperty IsIndeterminateProperty =
-            DependencyProperty.Register(nameof(IsIndeterminate), typeof(bool), typeof(ProgressBar), new PropertyMetadata(false));
-
-        public bool IsIndeterminate
-        {
-            get => (bool)GetValue(IsIndeterminateProperty);
-            set => SetValue(IsIndeterminateProperty, value);
-        }
-
-        public bool ShowPaused { get; set; }
-
-        public bool ShowError { get; set; }
-
-        public ProgressBarTemplateSettings TemplateSettings { get; } = new ProgressBarTemplateSettings();
     }
 
     /// <summary>
-    /// The values a progress bar's template draws with; the stand-in draws nothing, so it holds none.
+    /// The type the metadata provider gives ProgressBar.TemplateSettings; the inbox progress bar
+    /// draws with its own.
     /// </summary>
     public class ProgressBarTemplateSettings : DependencyObject
     {
