@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.IO.Pipes;
-using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using UwpChild.Face;
 using Xunit;
 using static UwpChild.Tests.TestEngine;
 
@@ -170,18 +168,13 @@ namespace UwpChild.Tests
             var started = new List<string>();
             ExerciseViewModel vm = NewViewModel(new List<string>());
             ExerciseViewModel.CurrentExerciseMode = "extremity_triggers";
-            HomePage.MIHomeMainButtons.SpeechToggleGlobal = true;
-            FaceViewModel.GridModeOnGlobal = true;
-            FaceViewModel.EyeCursorOnGlobal = false;
             RootPage.SetDefaultSndMessageCallback(msg => started.Add(msg));
             try
             {
                 using NamedPipeClientStream engine = await ConnectEngine();
 
                 // After a face start in grid mode the exercise mode goes out and no face mode.
-                ((FaceHome)RuntimeHelpers.GetUninitializedObject(typeof(FaceHome))).FaceHomeStartBtn_Click(null, null);
-                _ = MainPipe.GetInstance().WriteString("FACE");
-                while (await ReadMessage(engine) != "FACE") { }
+                await StartFaceGridMode(engine);
                 vm.ExerciseStart();
                 _ = MainPipe.GetInstance().WriteString("MARK");
 

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using UwpChild.Face;
 using UwpChild.Hands;
 using UwpChild.HomePage;
 using Xunit;
@@ -86,14 +85,9 @@ namespace UwpChild.Tests
             try
             {
                 using var engine = await ConnectEngine();
-                MIHomeMainButtons.SpeechToggleGlobal = true;
-                FaceViewModel.GridModeOnGlobal = true;
-                FaceViewModel.EyeCursorOnGlobal = false;
                 NewViewModel(new List<string>()).SetClassicMouseMode();
-                // Neither page can be built here; their Start handlers read no page state.
-                ((FaceHome)RuntimeHelpers.GetUninitializedObject(typeof(FaceHome))).FaceHomeStartBtn_Click(null, null);
-                _ = MainPipe.GetInstance().WriteString("FACE");
-                while (await ReadMessage(engine) != "FACE") { }
+                await StartFaceGridMode(engine);
+                // HandsHome cannot be built here; its Start handler reads no page state.
                 typeof(HandsHome).GetMethod("HandsHomeStartBtn_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(RuntimeHelpers.GetUninitializedObject(typeof(HandsHome)), new object[] { null, null });
                 _ = MainPipe.GetInstance().WriteString("MARK");
 

@@ -1,8 +1,11 @@
 using System;
 using System.Buffers.Binary;
 using System.IO.Pipes;
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading.Tasks;
+using UwpChild.Face;
+using UwpChild.HomePage;
 
 namespace UwpChild.Tests
 {
@@ -33,6 +36,20 @@ namespace UwpChild.Tests
             byte[] text = new byte[BinaryPrimitives.ReadInt32LittleEndian(header)];
             await engine.ReadExactlyAsync(text).AsTask().WaitAsync(Timeout);
             return Encoding.UTF8.GetString(text);
+        }
+
+        /// <summary>
+        /// Face → Start in grid mode with speech on (FaceHome's own handler: the page cannot be
+        /// built here, and the handler reads no page state), then reads the engine up to that point.
+        /// </summary>
+        public static async Task StartFaceGridMode(NamedPipeClientStream engine)
+        {
+            MIHomeMainButtons.SpeechToggleGlobal = true;
+            FaceViewModel.GridModeOnGlobal = true;
+            FaceViewModel.EyeCursorOnGlobal = false;
+            ((FaceHome)RuntimeHelpers.GetUninitializedObject(typeof(FaceHome))).FaceHomeStartBtn_Click(null, null);
+            _ = MainPipe.GetInstance().WriteString("FACE");
+            while (await ReadMessage(engine) != "FACE") { }
         }
     }
 }
