@@ -16,6 +16,8 @@ using Microsoft.UI.Xaml.Controls;
 using UwpChild.Services;
 using UwpChild.PipeCommunication;
 using System.Text.Json;
+using System.Diagnostics;
+using WinRT;
 
 namespace UwpChild.GestureRecorder
 {
@@ -115,6 +117,7 @@ namespace UwpChild.GestureRecorder
                         MessageDialog dialog = new MessageDialog(message_tb, "ERROR");
                         dialog.DefaultCommandIndex = 0;
                         dialog.CancelCommandIndex = 1;
+                        dialog.As<ReviewSavePage.IInitializeWithWindow>().Initialize(Process.GetCurrentProcess().MainWindowHandle);
                         var res = dialog.ShowAsync();
                     }
                 });

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Text.Json;
 using Windows.Graphics.Imaging;
@@ -11,6 +12,7 @@ using Windows.UI.Xaml.Media.Animation;
 using Windows.UI.Xaml.Media.Imaging;
 using UwpChild.PipeCommunication;
 using UwpChild.Services;
+using WinRT;
 
 namespace UwpChild.GestureRecorder
 {
@@ -69,6 +71,7 @@ namespace UwpChild.GestureRecorder
                     var dialog = new MessageDialog(response.Substring((response.IndexOf(':') + 2)), "ERROR");
                     dialog.DefaultCommandIndex = 0;
                     dialog.CancelCommandIndex = 1;
+                    dialog.As<ReviewSavePage.IInitializeWithWindow>().Initialize(Process.GetCurrentProcess().MainWindowHandle);
                     var result = dialog.ShowAsync();
                 }
             }

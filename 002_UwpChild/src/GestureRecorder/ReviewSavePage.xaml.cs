@@ -15,6 +15,7 @@ using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Navigation;
 using UwpChild.Services;
+using WinRT;
 
 namespace UwpChild.GestureRecorder
 {
@@ -54,6 +55,7 @@ namespace UwpChild.GestureRecorder
                 MessageDialog message = new("Video is over the 10 second limit");
                 message.DefaultCommandIndex = 0;
                 message.CancelCommandIndex = 1;
+                message.As<IInitializeWithWindow>().Initialize(Process.GetCurrentProcess().MainWindowHandle);
                 // The dialog is not awaited, so the handler returns at once and stays on this
                 // page.
                 _ = message.ShowAsync();
@@ -90,7 +92,7 @@ namespace UwpChild.GestureRecorder
 
             // A desktop-hosted picker has no CoreWindow. It must be given the owning window handle
             // before it is shown.
-            IInitializeWithWindow initializeWithWindow = (IInitializeWithWindow)(object)openPicker;
+            IInitializeWithWindow initializeWithWindow = openPicker.As<IInitializeWithWindow>();
             initializeWithWindow.Initialize(Process.GetCurrentProcess().MainWindowHandle);
 
             pickedFile = await openPicker.PickSingleFileAsync();
@@ -190,7 +192,7 @@ namespace UwpChild.GestureRecorder
             savePicker.FileTypeChoices.Add("MP4 files", new List<string>() { ".mp4" });
             savePicker.SuggestedFileName = "TrimmedClip.mp4";
 
-            IInitializeWithWindow initializeWithWindow = (IInitializeWithWindow)(object)savePicker;
+            IInitializeWithWindow initializeWithWindow = savePicker.As<IInitializeWithWindow>();
             initializeWithWindow.Initialize(Process.GetCurrentProcess().MainWindowHandle);
 
             // pickedFile now points at the save target, not the source video. Later trims clone
