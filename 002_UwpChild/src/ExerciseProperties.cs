@@ -83,8 +83,8 @@ namespace UwpChild
 
         /// <summary>
         /// Custom trigger N is named DefaultCustomNamePrefix + N, e.g. "Custom Name 3": the trigger
-        /// page drops the first 12 characters of "Custom_Name_3" and prefixes "custom_", giving
-        /// custom_3. Landmark, action and key are those of a new CustomTrigger.
+        /// page keeps what follows the last underscore of "Custom_Name_3" and prefixes "custom_",
+        /// giving custom_3. Landmark, action and key are those of a new CustomTrigger.
         /// </summary>
         public const string DefaultCustomNamePrefix = "Custom Name ";
         public const string DefaultCustomLandmark = "left wrist";

@@ -2,6 +2,7 @@ namespace UwpChild
 {
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using UwpChild.Interfaces;
 
     public class ExerciseViewModel : Observable
@@ -467,6 +468,14 @@ namespace UwpChild
 			var msg = this.SendConfigMSG.Invoke(mode);
         }
 		/// <summary>
+		/// Undoes AddCustomExercise: drops the exercise from the local list and asks the backend
+		/// to remove its event.
+		/// </summary>
+		public void RemoveCustomExercise(string Name) {
+			cExercises.GetCustomExercises().RemoveAll(exercise => exercise.Name == Name);
+			var msg = this.SendConfigMSG.Invoke("REMOVE: events/" + Name);
+		}
+		/// <summary>
 		/// Builds a quoted, comma-separated list, so ["a","b"] becomes ['a','b'] and an empty list
 		/// sends [].
 		/// </summary>
@@ -856,11 +865,10 @@ namespace UwpChild
 
 			set
 			{
-				// Only the last character of the value is kept, so "Custom 3" becomes "custom_3"
-				// and "Custom 12" becomes "custom_2". An empty string throws, because index -1 is
-				// out of range. It runs before the equality check, so the same rule applies even
-				// when the value is unchanged.
-				string nameTrigger = "custom_" + value[value.Length-1] ;
+				// Only the last word of the value is kept, so "Custom 3" becomes "custom_3" and
+				// "Custom 12" becomes "custom_12". It runs before the equality check, so the same
+				// rule applies even when the value is unchanged.
+				string nameTrigger = "custom_" + value.Substring(value.LastIndexOf(' ') + 1);
 				if (value != this._cus_t_1_name)
 				{
 					// The field holds the shortened name while the settings file keeps the full
@@ -1030,7 +1038,7 @@ namespace UwpChild
 
 			set
 			{
-				string nameTrigger = "custom_" + value[value.Length - 1];
+				string nameTrigger = "custom_" + value.Substring(value.LastIndexOf(' ') + 1);
 				if (value != this._cus_t_2_name)
 				{
 					this._cus_t_2_name = nameTrigger;
@@ -1185,7 +1193,7 @@ namespace UwpChild
 
 			set
 			{
-				string nameTrigger = "custom_" + value[value.Length - 1];
+				string nameTrigger = "custom_" + value.Substring(value.LastIndexOf(' ') + 1);
 				if (value != this._cus_t_3_name)
 				{
 					this._cus_t_3_name = nameTrigger;
@@ -1340,7 +1348,7 @@ namespace UwpChild
 
 			set
 			{
-				string nameTrigger = "custom_" + value[value.Length - 1];
+				string nameTrigger = "custom_" + value.Substring(value.LastIndexOf(' ') + 1);
 				if (value != this._cus_t_4_name)
 				{
 					this._cus_t_4_name =  nameTrigger;
@@ -1495,7 +1503,7 @@ namespace UwpChild
 
 			set
 			{
-				string nameTrigger = "custom_" + value[value.Length - 1];
+				string nameTrigger = "custom_" + value.Substring(value.LastIndexOf(' ') + 1);
 				if (value != this._cus_t_5_name)
 				{
 					this._cus_t_5_name = nameTrigger;
@@ -1649,7 +1657,7 @@ namespace UwpChild
 
 			set
 			{
-				string nameTrigger = "custom_" + value[value.Length - 1];
+				string nameTrigger = "custom_" + value.Substring(value.LastIndexOf(' ') + 1);
 				if (value != this._cus_t_6_name)
 				{
 					this._cus_t_6_name = nameTrigger;
@@ -1803,7 +1811,7 @@ namespace UwpChild
 
 			set
 			{
-				string nameTrigger = "custom_" + value[value.Length - 1];
+				string nameTrigger = "custom_" + value.Substring(value.LastIndexOf(' ') + 1);
 				if (value != this._cus_t_7_name)
 				{
 					this._cus_t_7_name = nameTrigger;
@@ -1958,7 +1966,7 @@ namespace UwpChild
 
 			set
 			{
-				string nameTrigger = "custom_" + value[value.Length - 1];
+				string nameTrigger = "custom_" + value.Substring(value.LastIndexOf(' ') + 1);
 				if (value != this._cus_t_8_name)
 				{
 					this._cus_t_8_name = nameTrigger;
@@ -2114,7 +2122,7 @@ namespace UwpChild
 
 			set
 			{
-				string nameTrigger = "custom_" + value[value.Length - 1];
+				string nameTrigger = "custom_" + value.Substring(value.LastIndexOf(' ') + 1);
 				if (value != this._cus_t_9_name)
 				{
 					this._cus_t_9_name = nameTrigger;
@@ -2268,7 +2276,7 @@ namespace UwpChild
 
 			set
 			{
-				string nameTrigger = "custom_" + value[value.Length - 1];
+				string nameTrigger = "custom_" + value.Substring(value.LastIndexOf(' ') + 1);
 				if (value != this._cus_t_10_name)
 				{
 					this._cus_t_10_name = nameTrigger;
@@ -2422,7 +2430,7 @@ namespace UwpChild
 
 			set
 			{
-				string nameTrigger = "custom_" + value[value.Length - 1];
+				string nameTrigger = "custom_" + value.Substring(value.LastIndexOf(' ') + 1);
 				if (value != this._cus_t_11_name)
 				{
 					this._cus_t_11_name = nameTrigger;
@@ -2576,7 +2584,7 @@ namespace UwpChild
 
 			set
 			{
-				string nameTrigger = "custom_" + value[value.Length - 1];
+				string nameTrigger = "custom_" + value.Substring(value.LastIndexOf(' ') + 1);
 				if (value != this._cus_t_12_name)
 				{
 					this._cus_t_12_name = nameTrigger;
@@ -2732,7 +2740,7 @@ namespace UwpChild
 
 			set
 			{
-				string nameTrigger = "custom_" + value[value.Length - 1];
+				string nameTrigger = "custom_" + value.Substring(value.LastIndexOf(' ') + 1);
 				if (value != this._cus_t_13_name)
 				{
 					this._cus_t_13_name = nameTrigger;
@@ -2887,7 +2895,7 @@ namespace UwpChild
 
 			set
 			{
-				string nameTrigger = "custom_" + value[value.Length - 1];
+				string nameTrigger = "custom_" + value.Substring(value.LastIndexOf(' ') + 1);
 				if (value != this._cus_t_14_name)
 				{
 					this._cus_t_14_name = nameTrigger;
@@ -3042,7 +3050,7 @@ namespace UwpChild
 
 			set
 			{
-				string nameTrigger = "custom_" + value[value.Length - 1];
+				string nameTrigger = "custom_" + value.Substring(value.LastIndexOf(' ') + 1);
 				if (value != this._cus_t_15_name)
 				{
 					this._cus_t_15_name = nameTrigger;
@@ -4903,7 +4911,7 @@ namespace UwpChild
 				case "keyDownTime":
 					// The stored value is divided by 100 before it is sent, so 50 goes out as 0.5
 					// and 150 goes out as 1.5.
-					mode = $"UPDATE: config/events/exercise_events/hold_key_down_interval={this.keyDownTime / 100}";
+					mode = $"UPDATE: config/events/exercise_events/hold_key_down_interval={(this.keyDownTime / 100).ToString(CultureInfo.InvariantCulture)}";
 					break;
 
 				case "loggingEnable":

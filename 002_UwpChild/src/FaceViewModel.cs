@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text.Json;
 using System.Runtime.CompilerServices;
 using UwpChild.Interfaces;
@@ -103,9 +104,9 @@ namespace UwpChild
         {
             get => _eyeCursorSelected;
 
-            // The four boolean setters save the settings but send the engine nothing (through
-            // NotifyPropertyChanged they would send its placeholder); FaceHome.FacialCurrentMode
-            // sends the chosen mode.
+            // The four boolean setters save the settings and notify the bindings but send the
+            // engine nothing (through NotifyPropertyChanged they would send its placeholder);
+            // FaceHome.FacialCurrentMode sends the chosen mode when the face mode starts.
             set
             {
                 if (value != _eyeCursorSelected)
@@ -114,6 +115,7 @@ namespace UwpChild
                     EyeCursorOnGlobal = value;
                     Settings.Properties.EyeCursorSelected.Value = value;
                     SettingsUtils.SaveSettings(Settings.ToJsonString(), FaceSettings.ModuleName, "settings.json");
+                    OnPropertyChanged(nameof(EyeCursorSelected));
                 }
             }
         }
@@ -129,6 +131,7 @@ namespace UwpChild
                     _noseCursorSelected = value;
                     Settings.Properties.NoseCursorSelected.Value = value;
                     SettingsUtils.SaveSettings(Settings.ToJsonString(), FaceSettings.ModuleName, "settings.json");
+                    OnPropertyChanged(nameof(NoseCursorSelected));
                 }
             }
         }
@@ -145,6 +148,7 @@ namespace UwpChild
                     GridModeOnGlobal = value;
                     Settings.Properties.GridModeSelected.Value = value;
                     SettingsUtils.SaveSettings(Settings.ToJsonString(), FaceSettings.ModuleName, "settings.json");
+                    OnPropertyChanged(nameof(GridModeSelected));
                 }
             }
         }
@@ -160,6 +164,7 @@ namespace UwpChild
                     _floatingModeSelected = value;
                     Settings.Properties.FloatingModeSelected.Value = value;
                     SettingsUtils.SaveSettings(Settings.ToJsonString(), FaceSettings.ModuleName, "settings.json");
+                    OnPropertyChanged(nameof(FloatingModeSelected));
                 }
             }
         }
@@ -308,19 +313,19 @@ namespace UwpChild
                 // to the default branch.
                 case "ScreenWidth":
                     {
-                        msgToSend = $"UPDATE: config/modules/eye/screen_w={ScreenWidth}";
+                        msgToSend = $"UPDATE: config/modules/eye/screen_w={ScreenWidth.ToString(CultureInfo.InvariantCulture)}";
                         break;
                     }
 
                 case "ScreenHeight":
                     {
-                        msgToSend = $"UPDATE: config/modules/eye/screen_h={ScreenHeight}";
+                        msgToSend = $"UPDATE: config/modules/eye/screen_h={ScreenHeight.ToString(CultureInfo.InvariantCulture)}";
                         break;
                     }
 
                 case "CamHeight":
                     {
-                        msgToSend = $"UPDATE: config/modules/eye/camera_h={CamHeight}";
+                        msgToSend = $"UPDATE: config/modules/eye/camera_h={CamHeight.ToString(CultureInfo.InvariantCulture)}";
                         break;
                     }
 
@@ -355,7 +360,7 @@ namespace UwpChild
                 case "NoseBoxPercentage":
                     {
                         // Turns the whole percentage into a fraction, for example 4 becomes 0.04.
-                        msgToSend = $"UPDATE: config/events/nose_tracking/nose_box_percentage_size={NoseBoxPercentage / 100}";
+                        msgToSend = $"UPDATE: config/events/nose_tracking/nose_box_percentage_size={(NoseBoxPercentage / 100).ToString(CultureInfo.InvariantCulture)}";
                         break;
                     }
 

@@ -74,12 +74,17 @@ namespace UwpChild.Tests
             vm.cus_t_12_name = "Kick 12";
             vm.cus_t_12_Activated = true;
 
+            Assert.Equal("custom_12", vm.cus_t_12_name);
             Assert.Equal(new[]
             {
                 "UPDATE: events/custom_12_extremity/args/extremity_name=custom_12",
                 Trigger + "custom_12/activated=true",
             }, sent);
             Assert.Contains("\"cus-t-12-name\":{\"value\":\"Kick 12\"}", TestSettings.Read("Exercise"));
+
+            // An emptied name is saved as well.
+            vm.cus_t_12_name = "";
+            Assert.Contains("\"cus-t-12-name\":{\"value\":\"\"}", TestSettings.Read("Exercise"));
         }
 
         [Fact]
@@ -149,15 +154,17 @@ namespace UwpChild.Tests
         }
 
         [Fact]
-        public void AddingACustomTriggerOrExerciseSendsItsAddEvent()
+        public void AddingACustomTriggerOrExerciseSendsItsAddEventAndDeletingTheExerciseItsRemove()
         {
             var sent = new List<string>();
             ExerciseViewModel vm = NewViewModel(sent);
 
             vm.AddCustomTrigger("custom_1");
             vm.AddCustomExercise("Custom_Exercise_0");
+            vm.RemoveCustomExercise("Custom_Exercise_0");
 
-            Assert.Equal(2, sent.Count);
+            Assert.Equal(3, sent.Count);
+            Assert.Equal("REMOVE: events/Custom_Exercise_0", sent[2]);
             Assert.StartsWith("ADD: events={'name':'custom_1','type':'ExtremityTriggerEvent','args':{'extremity_name': 'custom_1'},", sent[0]);
             Assert.StartsWith("ADD: events={'name':'Custom_Exercise_0','type':'ExerciseEvent','args':{'extremity_name': 'Custom_Exercise_0','mode':'no_equipment'},", sent[1]);
         }

@@ -106,6 +106,8 @@ namespace UwpChild.Tests
             var sent = new List<string>();
             var utils = new SettingsUtils(fileSystem);
             var vm = new FaceViewModel(utils, new LoadedFaceSettings(utils.GetSettingsOrDefault<FaceSettings>(FaceSettings.ModuleName)), TestSettings.Recorder(sent), TestSettings.Recorder(sent));
+            var changed = new List<string>();
+            vm.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
 
             vm.EyeCursorSelected = true;
             vm.NoseCursorSelected = false;
@@ -117,6 +119,7 @@ namespace UwpChild.Tests
             var reloaded = new FaceViewModel(reloadUtils, new LoadedFaceSettings(reloadUtils.GetSettings<FaceSettings>(FaceSettings.ModuleName)), TestSettings.Recorder(sent), TestSettings.Recorder(sent));
 
             Assert.Empty(sent);
+            Assert.Equal(new[] { "EyeCursorSelected", "NoseCursorSelected", "GridModeSelected", "FloatingModeSelected" }, changed);
             Assert.True(reloaded.EyeCursorSelected);
             Assert.False(reloaded.NoseCursorSelected);
             Assert.False(reloaded.GridModeSelected);

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO.Abstractions.TestingHelpers;
 using Xunit;
 
@@ -73,6 +74,22 @@ namespace UwpChild.Tests
             Assert.Contains("UPDATE: config/modules/eye/screen_w=1234", sent);
             Assert.Contains("UPDATE: config/modules/eye/Eye_mouse_speed=10.5", sent);
             Assert.Contains("UPDATE: config/events/nose_tracking/scaling_factor=460", sent);
+
+            // Under a locale whose decimal separator is a comma the engine still gets a point.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            var comma = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+            comma.NumberFormat.NumberDecimalSeparator = ",";
+            CultureInfo.CurrentCulture = comma;
+            try
+            {
+                vm.ScreenHeight = 1.5;
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+
+            Assert.Contains("UPDATE: config/modules/eye/screen_h=1.5", sent);
         }
     }
 }

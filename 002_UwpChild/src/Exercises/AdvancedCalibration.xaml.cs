@@ -41,127 +41,133 @@ namespace UwpChild.Exercises
         /// </summary>
         private void Button_Click_Home(object sender, RoutedEventArgs e)
         {
-            // Each pass sends one getCoord request and adds one more DataReceived handler, so
-            // after the loop 25 handlers are attached and each reply is processed by all of them.
+            // One DataReceived handler, attached before the requests, takes the 25 replies and
+            // removes itself after the last one.
+            int pending = 25;
+            EventHandler<PipeEventArgs> onCoord = null;
+            // Pipe events are marshalled onto this page's UI thread before they touch
+            // ViewModel properties.
+            onCoord = (sndr, args) => UwpChild.PipeCommunication.Helpers.BeginInvoke(this, () =>
+            {
+                // Messages without "coordinate" are ignored, so other backend traffic on the
+                // same pipe leaves the ViewModel unchanged.
+                if (args.String.Contains("coordinate"))
+                {
+                    if (--pending == 0)
+                        mainPipe.DataReceived -= onCoord;
+                    string message = args.String;
+                    // Takes the text between the first '[' and the first ']' and removes
+                    // spaces. For example "...coordinate [120, 45]" gives "120,45". A ']' with
+                    // no '[' before it yields the text up to ']', and a missing ']' makes
+                    // Substring throw.
+                    string coord = message.Substring(message.IndexOf("[") + 1, message.IndexOf("]") - (message.IndexOf("[") + 1)).Replace(" ", "");
+                    if (message.Contains("left_walking"))
+                    {
+                        ViewModel.L_Walking_coord = coord;
+                    }
+                    else if (message.Contains("right_walking"))
+                    {
+                        ViewModel.R_Walking_coord = coord;
+                    }
+                    else if (message.Contains("up_walking"))
+                    {
+                        ViewModel.U_Walking_coord = coord;
+                    }
+                    else if (message.Contains("down_walking"))
+                    {
+                        ViewModel.D_Walking_coord = coord;
+                    }
+                    else if (message.Contains("left_button"))
+                    {
+                        ViewModel.L_Button_coord = coord;
+                    }
+                    else if (message.Contains("right_button"))
+                    {
+                        ViewModel.R_Button_coord = coord;
+                    }
+                    else if (message.Contains("up_button"))
+                    {
+                        ViewModel.U_Button_coord = coord;
+                    }
+                    else if (message.Contains("down_button"))
+                    {
+                        ViewModel.D_Button_coord = coord;
+                    }
+                    else if (message.Contains("start_key"))
+                    {
+                        ViewModel.S_Button_coord = coord;
+                    }
+                    else if (message.Contains("quit_key"))
+                    {
+                        ViewModel.Q_Button_coord = coord;
+                    }
+                    else if (message.Contains("/custom_1/"))
+                    {
+                        ViewModel.cus_t_1_coord = coord;
+                    }
+                    else if (message.Contains("/custom_2/"))
+                    {
+                        ViewModel.cus_t_2_coord = coord;
+                    }
+                    else if (message.Contains("/custom_3/"))
+                    {
+                        ViewModel.cus_t_3_coord = coord;
+                    }
+                    else if (message.Contains("/custom_4/"))
+                    {
+                        ViewModel.cus_t_4_coord = coord;
+                    }
+                    else if (message.Contains("/custom_5/"))
+                    {
+                        ViewModel.cus_t_5_coord = coord;
+                    }
+                    else if (message.Contains("/custom_6/"))
+                    {
+                        ViewModel.cus_t_6_coord = coord;
+                    }
+                    else if (message.Contains("/custom_7/"))
+                    {
+                        ViewModel.cus_t_7_coord = coord;
+                    }
+                    else if (message.Contains("/custom_8/"))
+                    {
+                        ViewModel.cus_t_8_coord = coord;
+                    }
+                    else if (message.Contains("/custom_9/"))
+                    {
+                        ViewModel.cus_t_9_coord = coord;
+                    }
+                    else if (message.Contains("/custom_10/"))
+                    {
+                        ViewModel.cus_t_10_coord = coord;
+                    }
+                    else if (message.Contains("/custom_11/"))
+                    {
+                        ViewModel.cus_t_11_coord = coord;
+                    }
+                    else if (message.Contains("/custom_12/"))
+                    {
+                        ViewModel.cus_t_12_coord = coord;
+                    }
+                    else if (message.Contains("/custom_13/"))
+                    {
+                        ViewModel.cus_t_13_coord = coord;
+                    }
+                    else if (message.Contains("/custom_14/"))
+                    {
+                        ViewModel.cus_t_14_coord = coord;
+                    }
+                    else if (message.Contains("/custom_15/"))
+                    {
+                        ViewModel.cus_t_15_coord = coord;
+                    }
+                }
+            });
+            mainPipe.DataReceived += onCoord;
+            // Each pass sends one getCoord request.
             for (int i = 1; i <= 25; i++)
             {
                 ViewModel.getCoord(i);
-                // Pipe events are marshalled onto this page's UI thread before they touch
-                // ViewModel properties.
-                mainPipe.DataReceived += (sndr, args) => UwpChild.PipeCommunication.Helpers.BeginInvoke(this, () =>
-                {
-                    // Messages without "coordinate" are ignored, so other backend traffic on the
-                    // same pipe leaves the ViewModel unchanged.
-                    if (args.String.Contains("coordinate"))
-                    {
-                        string message = args.String;
-                        // Takes the text between the first '[' and the first ']' and removes
-                        // spaces. For example "...coordinate [120, 45]" gives "120,45". A ']' with
-                        // no '[' before it yields the text up to ']', and a missing ']' makes
-                        // Substring throw.
-                        string coord = message.Substring(message.IndexOf("[") + 1, message.IndexOf("]") - (message.IndexOf("[") + 1)).Replace(" ", "");
-                        if (message.Contains("left_walking"))
-                        {
-                            ViewModel.L_Walking_coord = coord;
-                        }
-                        else if (message.Contains("right_walking"))
-                        {
-                            ViewModel.R_Walking_coord = coord;
-                        }
-                        else if (message.Contains("up_walking"))
-                        {
-                            ViewModel.U_Walking_coord = coord;
-                        }
-                        else if (message.Contains("down_walking"))
-                        {
-                            ViewModel.D_Walking_coord = coord;
-                        }
-                        else if (message.Contains("left_button"))
-                        {
-                            ViewModel.L_Button_coord = coord;
-                        }
-                        else if (message.Contains("right_button"))
-                        {
-                            ViewModel.R_Button_coord = coord;
-                        }
-                        else if (message.Contains("up_button"))
-                        {
-                            ViewModel.U_Button_coord = coord;
-                        }
-                        else if (message.Contains("down_button"))
-                        {
-                            ViewModel.D_Button_coord = coord;
-                        }
-                        else if (message.Contains("start_key"))
-                        {
-                            ViewModel.S_Button_coord = coord;
-                        }
-                        else if (message.Contains("quit_key"))
-                        {
-                            ViewModel.Q_Button_coord = coord;
-                        }
-                        else if (message.Contains("/custom_1/"))
-                        {
-                            ViewModel.cus_t_1_coord = coord;
-                        }
-                        else if (message.Contains("/custom_2/"))
-                        {
-                            ViewModel.cus_t_2_coord = coord;
-                        }
-                        else if (message.Contains("/custom_3/"))
-                        {
-                            ViewModel.cus_t_3_coord = coord;
-                        }
-                        else if (message.Contains("/custom_4/"))
-                        {
-                            ViewModel.cus_t_4_coord = coord;
-                        }
-                        else if (message.Contains("/custom_5/"))
-                        {
-                            ViewModel.cus_t_5_coord = coord;
-                        }
-                        else if (message.Contains("/custom_6/"))
-                        {
-                            ViewModel.cus_t_6_coord = coord;
-                        }
-                        else if (message.Contains("/custom_7/"))
-                        {
-                            ViewModel.cus_t_7_coord = coord;
-                        }
-                        else if (message.Contains("/custom_8/"))
-                        {
-                            ViewModel.cus_t_8_coord = coord;
-                        }
-                        else if (message.Contains("/custom_9/"))
-                        {
-                            ViewModel.cus_t_9_coord = coord;
-                        }
-                        else if (message.Contains("/custom_10/"))
-                        {
-                            ViewModel.cus_t_10_coord = coord;
-                        }
-                        else if (message.Contains("/custom_11/"))
-                        {
-                            ViewModel.cus_t_11_coord = coord;
-                        }
-                        else if (message.Contains("/custom_12/"))
-                        {
-                            ViewModel.cus_t_12_coord = coord;
-                        }
-                        else if (message.Contains("/custom_13/"))
-                        {
-                            ViewModel.cus_t_13_coord = coord;
-                        }
-                        else if (message.Contains("/custom_14/"))
-                        {
-                            ViewModel.cus_t_14_coord = coord;
-                        }
-                        else if (message.Contains("/custom_15/"))
-                        {
-                            ViewModel.cus_t_15_coord = coord;
-                        }
-                    }
-                });
             }
             // Runs right after the requests are sent. Coordinates may still arrive after this page
             // is gone.

@@ -20,6 +20,9 @@ namespace UwpChild.Exercises
         // Object being used to communicate and send data over the named pipe
         ServerPipe mainPipe = MainPipe.GetInstance();
 
+        // Numbers the custom exercises added on this page; a deleted row's number is not reused.
+        private int exercisesAdded = 0;
+
         /// <summary>
         /// Builds the same view model and data context as the equipment page, so custom rows are
         /// saved to the same exercise settings.
@@ -61,6 +64,8 @@ namespace UwpChild.Exercises
             Action.Children.Remove(Action.Children[index]);
             State.Children.Remove(State.Children[index]);
             Count.Children.Remove(Count.Children[index]);
+            // The row's custom exercise goes too; its delete button holds the exercise's name.
+            this.ViewModel.RemoveCustomExercise((string)(sender as Button).Tag);
         }
 
         // Add ui elements for creating new exercise
@@ -144,14 +149,10 @@ namespace UwpChild.Exercises
             Count.Children.Add(count);
             Action.Children.Add(action);
             State.Children.Add(state);
-            // The new button is always last, so the index equals the row count minus one. The
-            // first row added becomes "Custom_Exercise_0", and the third becomes
-            // "Custom_Exercise_2".
-            var entry = DeleteButtons.Children.Last();
-            int index = DeleteButtons.Children.IndexOf(entry);
-            string rowName = "Custom_Exercise_" + index.ToString();
-            // The view model gets a name built from the current position, so deleting rows earlier
-            // in the list changes the index the next added row receives.
+            // The first row added becomes "Custom_Exercise_0", and the third becomes
+            // "Custom_Exercise_2", whatever rows were deleted in between.
+            string rowName = "Custom_Exercise_" + exercisesAdded++.ToString();
+            button.Tag = rowName;
             this.ViewModel.AddCustomExercise(rowName);
 
         }

@@ -31,10 +31,9 @@ namespace UwpChild.Exercises
                     string name = ((TextBlock)Names.Children[i]).Text.Replace(" ", "_");
                     if(name.Contains("Custom"))
                     {
-                        // Any name containing "Custom" anywhere loses its first 12 characters and
-                        // gets the "custom_" prefix. A matching name shorter than 12 characters
-                        // throws ArgumentOutOfRangeException.
-                        name = "custom_" + name.Substring(12);
+                        // Any name containing "Custom" anywhere keeps only the text after its last
+                        // underscore, the trigger number, and gets the "custom_" prefix.
+                        name = "custom_" + name.Substring(name.LastIndexOf('_') + 1);
                     }
                     exercises.Add(name);
                 }

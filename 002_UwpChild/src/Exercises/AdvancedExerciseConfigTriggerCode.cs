@@ -234,10 +234,10 @@ namespace UwpChild.Exercises
                 {
                     String res = (Names.Children[i] as TextBlock).Text.Replace(" ", "_");
                     // A custom row name such as "Custom Trigger 3" becomes "Custom_Trigger_3"
-                    // after the space replacement. The text from position 12 on is then prefixed
-                    // with "custom_".
+                    // after the space replacement. The text after its last underscore, the trigger
+                    // number, is then prefixed with "custom_".
                     if (res.Contains("Custom"))
-                        res = "custom_" + res.Substring(12);
+                        res = "custom_" + res.Substring(res.LastIndexOf('_') + 1);
                     list.Add(res);
                 }
             }

@@ -39,15 +39,21 @@ namespace UwpChild.Exercises
         }
 
         /// <summary>
-        /// Adds a handler that requests coordinate 1 on every later pipe message, then returns to
-        /// ExerciseHome at once.
+        /// Adds a handler that requests coordinate 1 on the next pipe message and then removes
+        /// itself, then returns to ExerciseHome at once.
         /// </summary>
         private void Button_Click_Home(object sender, RoutedEventArgs e)
         {
-            mainPipe.DataReceived += (sndr, args) => UwpChild.PipeCommunication.Helpers.BeginInvoke(this, () =>
+            System.EventHandler<PipeEventArgs> onMessage = null;
+            onMessage = (sndr, args) =>
             {
-                ViewModel.getCoord(1); 
-            });
+                mainPipe.DataReceived -= onMessage;
+                UwpChild.PipeCommunication.Helpers.BeginInvoke(this, () =>
+                {
+                    ViewModel.getCoord(1); 
+                });
+            };
+            mainPipe.DataReceived += onMessage;
             
             Services.NavigationService.Navigate(typeof(ExerciseHome));
         }

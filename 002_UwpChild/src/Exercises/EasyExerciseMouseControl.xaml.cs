@@ -29,15 +29,12 @@ namespace UwpChild.Exercises
 
         private void Button_Click_Yes(object sender, RoutedEventArgs e)
         {
-            // This passes null rather than _data, so the next page starts with a null settings
-            // object.
-            NavigationService.Navigate(typeof(EasyExerciseMouseHand), null, null);
+            NavigationService.Navigate(typeof(EasyExerciseMouseHand), _data, null);
         }
 
         private void Button_Click_No(object sender, RoutedEventArgs e)
         {
-            // This also passes null, so Calibration receives no settings from this page.
-            NavigationService.Navigate(typeof(Calibration), null, null);
+            NavigationService.Navigate(typeof(Calibration), _data, null);
         }
     }
 }

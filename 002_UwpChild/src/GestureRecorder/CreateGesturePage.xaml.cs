@@ -83,19 +83,19 @@ namespace UwpChild.GestureRecorder
                 ["sppech_event_existed"] = "false"
             };
             var serial_input = JsonSerializer.Serialize(input);
-            await MainPipe.GetInstance().WriteString("RECORD: " + serial_input);
             loading.Visibility = Windows.UI.Xaml.Visibility.Visible;
             GestureSaveBtn.IsEnabled = false;
 
             var response = "";
-            // A new handler is added to the shared pipe on every save and is never removed. A
-            // handler from an earlier save stays live and also reacts to later messages.
-            MainPipe.GetInstance().DataReceived += delegate (object sndr, PipeEventArgs args) {
+            // A new handler is added to the shared pipe on every save, before the request so the
+            // reply cannot come first. It removes itself on the reply to this save.
+            EventHandler<PipeEventArgs> onReply = null;
+            onReply = delegate (object sndr, PipeEventArgs args) {
                 // DataReceived can fire off the UI thread, so control access and navigation are
                 // marshalled back to this page's dispatcher.
                 Helpers.BeginInvoke(this, () => {
                     // Any reply hides the progress bar, including one that matches neither branch.
-                    // The Save button stays disabled in every case.
+                    // The Save button stays disabled unless recording failed.
                     loading.Visibility = Windows.UI.Xaml.Visibility.Collapsed;
                     response = args.String;
                     System.Diagnostics.Debug.WriteLine("Response in SpeechAndGestureRecPage: " + response);
@@ -103,6 +103,7 @@ namespace UwpChild.GestureRecorder
                     // opens. The flag below tells the next page about it.
                     if (response == "SUCCESS: Customize Gesture created" || response.Contains("has existed"))
                     {
+                        MainPipe.GetInstance().DataReceived -= onReply;
                         if (response.Contains("has existed"))
                         {
                             input["sppech_event_existed"] = "true";
@@ -111,6 +112,8 @@ namespace UwpChild.GestureRecorder
                     }
                     else if (response.Contains("RECORD ERROR: "))
                     {
+                        MainPipe.GetInstance().DataReceived -= onReply;
+                        GestureSaveBtn.IsEnabled = true;
                         // Takes the text after the first colon plus one space. "RECORD ERROR: bad
                         // name" becomes "bad name".
                         var message_tb = response.Substring(response.IndexOf(":") + 2);
@@ -122,6 +125,8 @@ namespace UwpChild.GestureRecorder
                     }
                 });
             };
+            MainPipe.GetInstance().DataReceived += onReply;
+            await MainPipe.GetInstance().WriteString("RECORD: " + serial_input);
         }
 
         private void TypeCombo_SelectionChanged(object sender, SelectionChangedEventArgs e)

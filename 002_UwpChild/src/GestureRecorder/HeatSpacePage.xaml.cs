@@ -25,13 +25,14 @@ namespace UwpChild.GestureRecorder
 
         /// <summary>
         /// Sends a heat-map request over the shared pipe and waits for the reply. Each click adds
-        /// another DataReceived handler, so after several clicks every reply runs every earlier
-        /// handler.
+        /// a DataReceived handler that removes itself once the heat-map reply has come.
         /// </summary>
         private async void generate_click(object sender, RoutedEventArgs e)
         {
-            // The cast throws if no date has been picked, because Date is null until the user
-            // chooses one.
+            // Date is null until the user chooses one, so nothing is sent before both dates are
+            // picked.
+            if (start_date.Date == null || end_date.Date == null)
+                return;
             string startDate = ((DateTimeOffset)start_date.Date).ToString("yyyy/MM/dd");
             string endDate = ((DateTimeOffset)end_date.Date).ToString("yyyy/MM/dd");
 
@@ -39,12 +40,14 @@ namespace UwpChild.GestureRecorder
             loading.Visibility = Visibility.Visible;
             Dictionary<string, string> input = new Dictionary<string, string>  { { "gesture_name", GestureText.Text }, { "start", startDate }, { "end", endDate } };
             string converted_input = JsonSerializer.Serialize(input);
-            await MainPipe.GetInstance().WriteString("HEATMAP: " + converted_input);
             string response = "";
             // Pipe events arrive off the UI thread, so the handler is marshalled back before
-            // touching controls.
-            MainPipe.GetInstance().DataReceived += (sndr, args) => Helpers.BeginInvoke(this, () =>
+            // touching controls. It is attached before the request so the reply cannot come first.
+            EventHandler<PipeEventArgs> onReply = null;
+            onReply = (sndr, args) => Helpers.BeginInvoke(this, () =>
             {
+                if (args.String.Contains("HEATMAP"))
+                    MainPipe.GetInstance().DataReceived -= onReply;
                 response = args.String;
 
                 loading.Visibility = Visibility.Collapsed;
@@ -76,6 +79,8 @@ namespace UwpChild.GestureRecorder
                 }
             }
             );
+            MainPipe.GetInstance().DataReceived += onReply;
+            await MainPipe.GetInstance().WriteString("HEATMAP: " + converted_input);
         }
 
         private void BackBtn_Click(object sender, RoutedEventArgs e)

@@ -42,6 +42,9 @@ namespace UwpChild.GestureRecorder
 
         private async void GestureSaveBtn_Click(object sender, RoutedEventArgs e)
         {
+            // A cancelled picker leaves no file to go on with.
+            if (pickedFile == null)
+                return;
             // file_path is static, so it keeps the last picked path across navigation. After a
             // save it holds the rendered file's path, because Save_Click reassigns pickedFile.
             file_path = pickedFile?.Path;
@@ -118,11 +121,11 @@ namespace UwpChild.GestureRecorder
             // therefore build on the earlier ones.
             var newClip = clip!.Clone();
 
-            // The trim is measured from where the clip begins in the composition. For example,
-            // with the playhead at 4 s and the clip starting at 0 s, 4 s is trimmed from the
-            // start.
+            // The trim is measured from where the clip begins in the composition and added to any
+            // earlier trim. For example, with the playhead at 4 s and the clip starting at 0 s,
+            // 4 s more is trimmed from the start.
             var timeFromStart = this.mediaElement.Position - newClip.StartTimeInComposition;
-            newClip.TrimTimeFromStart = timeFromStart;
+            newClip.TrimTimeFromStart += timeFromStart;
 
             // Each trim builds a fresh composition that holds only the cloned clip. Save renders
             // this composition, so Save works only after at least one trim has run.
@@ -148,10 +151,11 @@ namespace UwpChild.GestureRecorder
         {
             var newClip = clip!.Clone();
 
-            // The trim is measured back from the clip's end in the composition. For example, with
-            // a 20 s clip and the playhead at 12 s, 8 s is trimmed from the end.
+            // The trim is measured back from the clip's end in the composition and added to any
+            // earlier trim. For example, with a 20 s clip and the playhead at 12 s, 8 s more is
+            // trimmed from the end.
             var timeFromEnd = newClip.EndTimeInComposition - this.mediaElement.Position;
-            newClip.TrimTimeFromEnd = timeFromEnd;
+            newClip.TrimTimeFromEnd += timeFromEnd;
 
             composition = new MediaComposition();
             composition.Clips.Add(newClip);

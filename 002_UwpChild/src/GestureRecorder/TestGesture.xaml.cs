@@ -70,6 +70,9 @@ namespace UwpChild.GestureRecorder
         }
         private async void Next_Click(object sender, RoutedEventArgs e)
         {
+            // Every shown combo box needs a choice before its event can be looked up.
+            if (MovementMode.SelectedValue == null || LeftClickMode.SelectedValue == null || RightClickMode.SelectedValue == null || (!CreateGesturePage.double_click && DoubleClickMode.SelectedValue == null))
+                return;
             string motion = motionToEventDict[(string)MovementMode.SelectedValue];
             string left_click = motionToEventDict[(string)LeftClickMode.SelectedValue];
             string right_click = motionToEventDict[(string)RightClickMode.SelectedValue];

@@ -35,16 +35,17 @@ namespace UwpChild.HomePage
             // Only a reply that arrives while this flag is set is handled; it is cleared after the
             // first matching reply.
             getGestureFlag = true;
-            
-            await MainPipe.GetInstance().WriteString("GET: mode/modes/customize");
 
             List<string> customize_names = new List<string>();
 
-            // A new handler is attached on every click and never removed, so earlier handlers stay
-            // subscribed; the flag keeps them from acting on later replies.
-            MainPipe.GetInstance().DataReceived += (sndr, args) =>
+            // A new handler is attached on every click, before the request so the reply cannot
+            // come first; it removes itself on the reply.
+            EventHandler<PipeEventArgs> onReply = null;
+            onReply = (sndr, args) =>
                 Helpers.BeginInvoke(this, async () =>
                 {
+                    if (args.String.Contains("SUCCESS: {'mode/modes/customize':"))
+                        MainPipe.GetInstance().DataReceived -= onReply;
                     if (getGestureFlag && args.String.Contains("SUCCESS: {'mode/modes/customize':"))
                     {
                         int start = args.String.IndexOf('{') + 1;
@@ -71,7 +72,8 @@ namespace UwpChild.HomePage
                         NavigationService.Navigate(typeof(UwpChild.GestureRecorder.ViewGestures), customize_names);
                     }
                 });
-
+            MainPipe.GetInstance().DataReceived += onReply;
+            await MainPipe.GetInstance().WriteString("GET: mode/modes/customize");
         }
 
         private void HeatSpaceBtn_Click(object sender, RoutedEventArgs e)

@@ -126,6 +126,11 @@ namespace UwpChild.PickAndMix
         }
         private void Next_Click(object sender, RoutedEventArgs e)
         {
+            // The wizard goes on only once every click has a motion.
+            if (LeftClickMotion.SelectedItem == null || RightClickMotion.SelectedItem == null || DoubleClickMotion.SelectedItem == null)
+            {
+                return;
+            }
 
             if (CheckSelection())
             {
