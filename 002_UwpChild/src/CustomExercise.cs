@@ -24,10 +24,9 @@ namespace UwpChild
             {
                 { "activated", "false" },
             };
-            // Both sides share one state dictionary instance, so changing "activated" under the
-            // left key also changes it under the right key.
+            // Each side gets its own copy of the state, so the two can differ.
             States.Add(Name + "_left", state);
-            States.Add(Name + "_right", state);
+            States.Add(Name + "_right", new Dictionary<string, string>(state));
             Activated = "false";
             Action = "key_down";
             Key = "w";

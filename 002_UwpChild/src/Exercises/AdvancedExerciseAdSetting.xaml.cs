@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices.WindowsRuntime;
 using UwpChild.PipeCommunication;
 using UwpChild.Services;
@@ -39,9 +40,12 @@ namespace UwpChild.Exercises
 
 
             //Subscribing to the connection event of the main pipe
-            mainPipe.Connected += (sndr, args) => Helpers.BeginInvoke(this, () =>
+            EventHandler onConnected = (sndr, args) => Helpers.BeginInvoke(this, () =>
             {
             });
+            mainPipe.Connected += onConnected;
+            // Released when the page leaves the screen; a page is made anew on each visit.
+            Unloaded += (s, e) => mainPipe.Connected -= onConnected;
 
         }
 

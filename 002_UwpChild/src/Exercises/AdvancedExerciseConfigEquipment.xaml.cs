@@ -1,3 +1,4 @@
+using System;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media;
@@ -33,12 +34,15 @@ namespace UwpChild.Exercises
             this.DataContext = ViewModel;
             this.InitializeComponent();
 
-            this.mainPipe.Connected += (sndr, args) =>
+            EventHandler onConnected = (sndr, args) =>
             {
                 Helpers.BeginInvoke(this, () =>
                 {
                 });
             };
+            this.mainPipe.Connected += onConnected;
+            // Released when the page leaves the screen; a page is made anew on each visit.
+            Unloaded += (s, e) => this.mainPipe.Connected -= onConnected;
         }
 
         // Windows event handlers

@@ -37,12 +37,15 @@ namespace UwpChild.Exercises
             this.DataContext = ViewModel;
             this.InitializeComponent();
 
-            this.mainPipe.Connected += (sndr, args) =>
+            EventHandler onConnected = (sndr, args) =>
             {
                 Helpers.BeginInvoke(this, () =>
                 {
                 });
             };
+            this.mainPipe.Connected += onConnected;
+            // Released when the page leaves the screen; a page is made anew on each visit.
+            Unloaded += (s, e) => this.mainPipe.Connected -= onConnected;
         }
 
         // Windows event handlers

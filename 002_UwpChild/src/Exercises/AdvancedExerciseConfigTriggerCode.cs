@@ -42,7 +42,10 @@ namespace UwpChild.Exercises
             List<int> idx = VisibilityCustom();
             InitializeComponent();
             makeVisible(idx);
-            mainPipe.Connected += (sndr, args) => Helpers.BeginInvoke(this, () => { });
+            EventHandler onConnected = (sndr, args) => Helpers.BeginInvoke(this, () => { });
+            mainPipe.Connected += onConnected;
+            // Released when the page leaves the screen; a page is made anew on each visit.
+            Unloaded += (s, e) => mainPipe.Connected -= onConnected;
         }
 
         private void saveActive()

@@ -41,8 +41,11 @@ namespace UwpChild.Exercises
             this.InitializeComponent();
 
             // Sets up the logic on whenever the Main Window is connected to the Pipe
-            mainPipe.Connected += (sndr, args) => Helpers.BeginInvoke(this, () => {
+            EventHandler onConnected = (sndr, args) => Helpers.BeginInvoke(this, () => {
             });
+            mainPipe.Connected += onConnected;
+            // Released when the page leaves the screen; a page is made anew on each visit.
+            Unloaded += (s, e) => mainPipe.Connected -= onConnected;
         }
 
         /// <summary>

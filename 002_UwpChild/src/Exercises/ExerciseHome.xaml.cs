@@ -1,3 +1,4 @@
+using System;
 using UwpChild.PipeCommunication;
 using UwpChild.Services;
 using System.IO.Pipes;
@@ -36,12 +37,15 @@ namespace UwpChild.Exercises
             InitializeComponent();
             // The handler is attached to the shared pipe from MainPipe, not to a per-page one. The
             // work is routed through BeginInvoke on this page.
-            mainPipe.Connected += (sndr, args) =>
+            EventHandler onConnected = (sndr, args) =>
              {
                  PipeCommunication.Helpers.BeginInvoke(this, () =>
                    {
                    });
              };
+            mainPipe.Connected += onConnected;
+            // Released when the page leaves the screen; a page is made anew on each visit.
+            Unloaded += (s, e) => mainPipe.Connected -= onConnected;
 
         }
         #endregion

@@ -1,3 +1,4 @@
+using System;
 using UwpChild.PipeCommunication;
 using UwpChild.Services;
 using Windows.ApplicationModel.AppService;
@@ -34,12 +35,15 @@ namespace UwpChild.Exercises
             DataContext = ViewModel;
 
             this.InitializeComponent();
-            mainPipe.Connected += (sndr, args) =>
+            EventHandler onConnected = (sndr, args) =>
             {
                 PipeCommunication.Helpers.BeginInvoke(this, () =>
                 {
                 });
             };
+            mainPipe.Connected += onConnected;
+            // Released when the page leaves the screen; a page is made anew on each visit.
+            Unloaded += (s, e) => mainPipe.Connected -= onConnected;
 
             // Created once per page instance. Every Easy Wizard launch from this instance shares
             // it, so entries added by wizard pages accumulate across launches.

@@ -1,3 +1,4 @@
+using System;
 using UwpChild.PipeCommunication;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
@@ -21,12 +22,15 @@ namespace UwpChild.Face
             // ViewModel is set first so the two-way x:Bind sliders have a non-null source when the
             // bindings initialize.
             this.InitializeComponent();
-            mainPipe.DataReceived += (sndr, args) =>
+            EventHandler<PipeEventArgs> onMessage = (sndr, args) =>
             {
                 Helpers.BeginInvoke(this, () =>
                 {
                 });
             };
+            mainPipe.DataReceived += onMessage;
+            // Released when the page leaves the screen; a page is made anew on each visit.
+            Unloaded += (s, e) => mainPipe.DataReceived -= onMessage;
         }
     }
 }

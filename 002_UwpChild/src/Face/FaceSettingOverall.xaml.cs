@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
@@ -28,12 +29,15 @@ namespace UwpChild.Face
             DataContext = ViewModel;
             this.InitializeComponent();
 
-            mainPipe.DataReceived += (object sndr, PipeEventArgs args) =>
+            EventHandler<PipeEventArgs> onMessage = (object sndr, PipeEventArgs args) =>
             {
                 // The callback body is empty; it only marshals each pipe message onto this page's
                 // UI thread and changes nothing.
                 Helpers.BeginInvoke(this, () => { });
             };
+            mainPipe.DataReceived += onMessage;
+            // Released when the page leaves the screen; a page is made anew on each visit.
+            Unloaded += (s, e) => mainPipe.DataReceived -= onMessage;
         }
 
         public string ToggleEyeNose(bool? c)

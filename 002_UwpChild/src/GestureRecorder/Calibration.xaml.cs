@@ -55,17 +55,19 @@ namespace UwpChild.GestureRecorder
             await MainPipe.GetInstance().WriteString("REMOVE: gestures/hand/" + this.customizeGestureName);
 
             // The reply comes back through DataReceived and not as a return value, so the list is
-            // rebuilt in the handler below.
-            await MainPipe.GetInstance().WriteString("GET: mode/modes/customize");
+            // rebuilt in the handler below, attached before the request so the reply cannot come
+            // first.
             string customize_events = "";
-            MainPipe.GetInstance().DataReceived += (sndr, args) =>
+            EventHandler<PipeEventArgs> onReply = null;
+            onReply = (sndr, args) =>
             {
                 Helpers.BeginInvoke(this, async () =>
                 {
                     // The flag limits the rebuild to one reply, because this handler is added on
-                    // every Restart click and is never removed.
+                    // every Restart click; it removes itself on the reply.
                     if (this.backButtonPushed && args.String.Contains("SUCCESS: {'mode/modes/customize':"))
                     {
+                        MainPipe.GetInstance().DataReceived -= onReply;
                         // Keeps only the text after the first '[', so the parsing assumes the
                         // reply holds a single list; strips braces, brackets and single quotes to
                         // get comma-separated double-quoted names, e.g. "{'mode/modes/customize':
@@ -112,6 +114,8 @@ namespace UwpChild.GestureRecorder
                     }
                 });
             };
+            MainPipe.GetInstance().DataReceived += onReply;
+            await MainPipe.GetInstance().WriteString("GET: mode/modes/customize");
         }
 
         private async void Finish_Click(object sender, RoutedEventArgs e)

@@ -37,13 +37,11 @@ namespace UwpChild.GestureRecorder
             for(int i = 0; i < given_names.Count; i++)
             {
                 string name = given_names[i];
-                // The request is sent before its reply handler is attached, so a reply that
-                // arrives in between is not seen by this handler.
-                MainPipe.GetInstance().WriteString("GET: events/"+name+"/args");
-                // A new handler is added for every name on every visit to this page and none is
-                // ever removed, so each reply is checked by all of them; the name test below keeps
-                // only the matching one.
-                MainPipe.GetInstance().DataReceived += (sndr, args) =>
+                // A new handler is added for every name, before its request so the reply cannot
+                // come first. Each reply is checked by all of them; the name test below keeps only
+                // the matching one, which then removes itself.
+                EventHandler<PipeEventArgs> onReply = null;
+                onReply = (sndr, args) =>
                 {
                     // The pipe raises DataReceived off the UI thread, and the observable
                     // collection bound to the list must be changed on it.
@@ -51,6 +49,7 @@ namespace UwpChild.GestureRecorder
                     {
                         if (args.String.Contains("SUCCESS: {'events/" + name + "/args':"))
                         {
+                            MainPipe.GetInstance().DataReceived -= onReply;
                             int startIndex = args.String.IndexOf('{') + 1;
                             string output_new2 = args.String.Substring(startIndex);
                             // The reply uses single quotes and a nested object. Skipping to the
@@ -82,6 +81,8 @@ namespace UwpChild.GestureRecorder
                         }
                     });
                 };
+                MainPipe.GetInstance().DataReceived += onReply;
+                MainPipe.GetInstance().WriteString("GET: events/"+name+"/args");
             }
             gestureList.ItemsSource = gestures;
         }

@@ -39,9 +39,12 @@ namespace UwpChild.Hands
 
             // The handler body is empty; received pipe messages are marshalled to this page's
             // thread but change nothing.
-            mainPipe.DataReceived += (sndr, args) => UwpChild.PipeCommunication.Helpers.BeginInvoke(this, () =>
+            EventHandler<PipeEventArgs> onMessage = (sndr, args) => UwpChild.PipeCommunication.Helpers.BeginInvoke(this, () =>
             {
             });
+            mainPipe.DataReceived += onMessage;
+            // Released when the page leaves the screen; a page is made anew on each visit.
+            Unloaded += (s, e) => mainPipe.DataReceived -= onMessage;
         }
 
         void Reset_Click(object sender, RoutedEventArgs e)

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using UwpChild.PipeCommunication;
 using Windows.UI.Xaml;
@@ -26,12 +27,15 @@ namespace UwpChild.Hands
             DataContext = ViewModel;
             this.InitializeComponent();
             Gestures = HandGestureManager.GetHandGesture();
-            mainPipe.Connected += (sndr, args) =>
+            EventHandler onConnected = (sndr, args) =>
             {
                 PipeCommunication.Helpers.BeginInvoke(this, () =>
                 {
                 });
             };
+            mainPipe.Connected += onConnected;
+            // Released when the page leaves the screen; a page is made anew on each visit.
+            Unloaded += (s, e) => mainPipe.Connected -= onConnected;
         }
 
         private void GridView_ItemClick(object sender, ItemClickEventArgs e)

@@ -41,13 +41,16 @@ namespace UwpChild.Hands
 
             this.InitializeComponent();
             Gestures = HandGestureManager.GetHandGesture();
-            mainPipe.Connected += (object sndr, EventArgs args) =>
+            EventHandler onConnected = (object sndr, EventArgs args) =>
             {
                 PipeCommunication.Helpers.BeginInvoke(
                     this, () =>
                     {
                     });
             };
+            mainPipe.Connected += onConnected;
+            // Released when the page leaves the screen; a page is made anew on each visit.
+            Unloaded += (s, e) => mainPipe.Connected -= onConnected;
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using UwpChild.PipeCommunication;
 using Windows.UI.Xaml;
@@ -27,10 +28,13 @@ namespace UwpChild.Hands
             InitializeComponent();
             Gestures = HandGestureManager.GetTouchHandGesture();
 
-            mainPipe.Connected += (sndr, args) =>
+            EventHandler onConnected = (sndr, args) =>
             {
                 Helpers.BeginInvoke(this, () => { });
             };
+            mainPipe.Connected += onConnected;
+            // Released when the page leaves the screen; a page is made anew on each visit.
+            Unloaded += (s, e) => mainPipe.Connected -= onConnected;
         }
 
         public string ToggleDomHand(bool? c)
