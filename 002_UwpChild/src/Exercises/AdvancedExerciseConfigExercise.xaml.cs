@@ -8,7 +8,6 @@ using System.Text.Json;
 using Windows.Devices.Power;
 using UwpChild.Services;
 using UwpChild.PipeCommunication;
-using System.Linq;
 
 namespace UwpChild.Exercises
 {

@@ -47,7 +47,7 @@ namespace UwpChild.GestureRecorder
                 return;
             // file_path is static, so it keeps the last picked path across navigation. After a
             // save it holds the rendered file's path, because Save_Click reassigns pickedFile.
-            file_path = pickedFile?.Path;
+            file_path = pickedFile.Path;
 
             var videoProps = await pickedFile!.Properties.GetVideoPropertiesAsync();
             Duration videoDuration = videoProps.Duration;
