@@ -1,6 +1,4 @@
 using System;
-using UwpChild;
-using UwpChild.PipeCommunication;
 
 namespace WpfParent
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows;
-using System.CodeDom.Compiler;
 using UwpChild;
-using UwpChild.PipeCommunication;
 
 namespace WpfParent
 {
