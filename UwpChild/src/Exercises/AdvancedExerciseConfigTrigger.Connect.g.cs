@@ -1,9 +1,8 @@
-// The parts of the page's compiled XAML code that the committed generated files call but do not
-// hold, written by hand in the same shape: the page's Connect and GetBindingConnector, the Bindings
-// field, the binding setters, Update_ViewModel and the updaters for ids 15 to 72. The connection ids
-// are those written in AdvancedExerciseConfigTrigger.xaml: 1 the page, 2 to 7 the buttons, 8 to 14
-// the column panels, 15 to 164 the bound controls (the bindings object's Connect), 165 to 189 the
-// Delete buttons.
+// The page's compiled XAML code: its Connect and GetBindingConnector, the Bindings field, the
+// binding setters, Update_ViewModel and the updaters for ids 15 to 72 (those from 73 on are in
+// AdvancedExerciseConfigTrigger.Updaters.g.cs). The connection ids are those written in
+// AdvancedExerciseConfigTrigger.xaml: 1 the page, 2 to 7 the buttons, 8 to 14 the column panels,
+// 15 to 164 the bound controls (the bindings object's Connect), 165 to 189 the Delete buttons.
 #pragma warning disable 1591
 
 namespace UwpChild.Exercises
