@@ -12,8 +12,8 @@ namespace UwpChild
         {
         }
 
-        // link up the AppService to the RootPage Frame navigation
-        // see: /Pages/RootPage.xaml.cs
+        // link up the NavigationService to the RootPage Frame navigation
+        // see: RootPage.xaml.cs
         public void Initialize(Frame frame)
         {
             // Frame must be set before NavigationService.Navigate is used.

@@ -38,8 +38,7 @@ namespace UwpChild
         /// <inheritdoc />
         public bool SettingsExists(string miModule = DefaultModuleName, string fileName = DefaultFileName)
         {
-            string trimmedSettingsPath = _settingsPath.GetSettingsPath(miModule, fileName);
-            return _file.Exists(trimmedSettingsPath);
+            return _file.Exists(_settingsPath.GetSettingsPath(miModule, fileName));
         }
 
         /// <inheritdoc />
@@ -93,14 +92,13 @@ namespace UwpChild
             return defaultSettings;
         }
 
-        private T GetFile<T>(string powertoyFolderName = DefaultModuleName, string fileName = DefaultFileName)
+        private T GetFile<T>(string miModule = DefaultModuleName, string fileName = DefaultFileName)
         {
-            string path = _settingsPath.GetSettingsPath(powertoyFolderName, fileName);
+            string path = _settingsPath.GetSettingsPath(miModule, fileName);
 
             // Leading and trailing NUL characters are trimmed first, so a file padded with \0
             // still parses.
-            string json_to_parse = _file.ReadAllText(path).Trim('\0');
-            return JsonSerializer.Deserialize<T>(json_to_parse);
+            return JsonSerializer.Deserialize<T>(_file.ReadAllText(path).Trim('\0'));
         }
 
         [SuppressMessage("Design", "CA1031:Do not catch general exception types", Justification = "General exceptions will be logged until we can better understand runtime exception scenarios")]
