@@ -328,7 +328,7 @@ namespace UwpChild
 			cTriggers.AddCustomTrigger(Trigger);
 			// The message is single-quoted dict text rather than JSON, and the trigger name is
 			// used both as the event name and as extremity_name.
-			string mode = "ADD: events={" +
+			string msgToSend = "ADD: events={" +
 				"'name':'" + Trigger.Name + "'" +
 				",'type':'ExtremityTriggerEvent'" +
 				",'args':{'extremity_name': '" + Trigger.Name + "'}" +
@@ -341,7 +341,7 @@ namespace UwpChild
 					",'clear': ['ExtremityActions', 'clear_extremity_circles']" +
 				"}" +
 				"}";
-			var msg = this.SendConfigMSG.Invoke(mode);
+			this.SendConfigMSG.Invoke(msgToSend);
 		}
 		/// <summary>
 		/// Indices 1 to 10 map to the fixed triggers in declaration order, from left_walking to
@@ -349,89 +349,89 @@ namespace UwpChild
 		/// placeholder text.
 		/// </summary>
 		public void getCoord(int i) {
-			string mode;
+			string msgToSend;
 			switch (i)
 			{
 				case 1:
-					mode = "GET: config/body_gestures/extremity_triggers/left_walking/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/left_walking/coordinates";
 					break;
 				case 2:
-					mode = "GET: config/body_gestures/extremity_triggers/right_walking/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/right_walking/coordinates";
 					break;
 				case 3:
-					mode = "GET: config/body_gestures/extremity_triggers/up_walking/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/up_walking/coordinates";
 					break;
 				case 4:
-					mode = "GET: config/body_gestures/extremity_triggers/down_walking/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/down_walking/coordinates";
 					break;
 				case 5:
-					mode = "GET: config/body_gestures/extremity_triggers/left_button/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/left_button/coordinates";
 					break;
 				case 6:
-					mode = "GET: config/body_gestures/extremity_triggers/right_button/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/right_button/coordinates";
 					break;
 				case 7:
-					mode = "GET: config/body_gestures/extremity_triggers/up_button/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/up_button/coordinates";
 					break;
 				case 8:
-					mode = "GET: config/body_gestures/extremity_triggers/down_button/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/down_button/coordinates";
 					break;
 				case 9:
-					mode = "GET: config/body_gestures/extremity_triggers/start_key/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/start_key/coordinates";
 					break;
 				case 10:
-					mode = "GET: config/body_gestures/extremity_triggers/quit_key/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/quit_key/coordinates";
 					break;
 				case 11:
-					mode = "GET: config/body_gestures/extremity_triggers/custom_1/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/custom_1/coordinates";
 					break;
 				case 12:
-					mode = "GET: config/body_gestures/extremity_triggers/custom_2/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/custom_2/coordinates";
 					break;
 				case 13:
-					mode = "GET: config/body_gestures/extremity_triggers/custom_3/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/custom_3/coordinates";
 					break;
 				case 14:
-					mode = "GET: config/body_gestures/extremity_triggers/custom_4/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/custom_4/coordinates";
 					break;
 				case 15:
-					mode = "GET: config/body_gestures/extremity_triggers/custom_5/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/custom_5/coordinates";
 					break;
 				case 16:
-					mode = "GET: config/body_gestures/extremity_triggers/custom_6/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/custom_6/coordinates";
 					break;
 				case 17:
-					mode = "GET: config/body_gestures/extremity_triggers/custom_7/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/custom_7/coordinates";
 					break;
 				case 18:
-					mode = "GET: config/body_gestures/extremity_triggers/custom_8/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/custom_8/coordinates";
 					break;
 				case 19:
-					mode = "GET: config/body_gestures/extremity_triggers/custom_9/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/custom_9/coordinates";
 					break;
 				case 20:
-					mode = "GET: config/body_gestures/extremity_triggers/custom_10/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/custom_10/coordinates";
 					break;
 				case 21:
-					mode = "GET: config/body_gestures/extremity_triggers/custom_11/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/custom_11/coordinates";
 					break;
 				case 22:
-					mode = "GET: config/body_gestures/extremity_triggers/custom_12/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/custom_12/coordinates";
 					break;
 				case 23:
-					mode = "GET: config/body_gestures/extremity_triggers/custom_13/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/custom_13/coordinates";
 					break;
 				case 24:
-					mode = "GET: config/body_gestures/extremity_triggers/custom_14/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/custom_14/coordinates";
 					break;
 				case 25:
-					mode = "GET: config/body_gestures/extremity_triggers/custom_15/coordinates";
+					msgToSend = "GET: config/body_gestures/extremity_triggers/custom_15/coordinates";
 					break;
 				default:
-					mode = "IPC msg not yet implemented";
+					msgToSend = "IPC msg not yet implemented";
 					break;
 			};
-			var msg = this.SendConfigMSG.Invoke(mode);
+			this.SendConfigMSG.Invoke(msgToSend);
 		}
 		/// <summary>
 		/// Swaps the two strings "head" and "nose" and returns any other input unchanged. Applying
@@ -452,7 +452,7 @@ namespace UwpChild
 		public void AddCustomExercise(string Name) {
 			CustomExercise Exercise = new CustomExercise(Name);
 			cExercises.AddCustomExercise(Exercise);
-			string mode = "ADD: events={" +
+			string msgToSend = "ADD: events={" +
 			"'name':'" + Exercise.Name + "'" +
 			",'type':'ExerciseEvent'" +
 			",'args':{'extremity_name': '" + Exercise.Name + "','mode':'no_equipment'}" +
@@ -465,7 +465,7 @@ namespace UwpChild
 				",'clear': ['ExerciseActions', 'clear_exercise_display']" +
 			"}" +
 			"}";
-			var msg = this.SendConfigMSG.Invoke(mode);
+			this.SendConfigMSG.Invoke(msgToSend);
         }
 		/// <summary>
 		/// Undoes AddCustomExercise: drops the exercise from the local list and asks the backend
@@ -473,7 +473,7 @@ namespace UwpChild
 		/// </summary>
 		public void RemoveCustomExercise(string Name) {
 			cExercises.GetCustomExercises().RemoveAll(exercise => exercise.Name == Name);
-			var msg = this.SendConfigMSG.Invoke("REMOVE: events/" + Name);
+			this.SendConfigMSG.Invoke("REMOVE: events/" + Name);
 		}
 		/// <summary>
 		/// Builds a quoted, comma-separated list, so ["a","b"] becomes ['a','b'] and an empty list
@@ -493,8 +493,7 @@ namespace UwpChild
 				}
 
 			}
-			string mode = "UPDATE: config/modules/body/calibrate_triggers/selected_triggers_to_calibrate=[" + str + "]";
-			var msg = this.SendConfigMSG.Invoke(mode);
+			this.SendConfigMSG.Invoke("UPDATE: config/modules/body/calibrate_triggers/selected_triggers_to_calibrate=[" + str + "]");
 		}
 		/// <summary>
 		/// Each name gets "_extremity" appended, and 'rocknroll_next_mode' is always placed first.
@@ -516,8 +515,7 @@ namespace UwpChild
 			// The prefix is added after the loop so it stays first in the list whatever the input
 			// order is.
 			str = "'rocknroll_next_mode'," + str;
-			string mode = "UPDATE: mode/modes/extremity_triggers=[" + str + "]";
-			var msg = this.SendConfigMSG.Invoke(mode);
+			this.SendConfigMSG.Invoke("UPDATE: mode/modes/extremity_triggers=[" + str + "]");
 		}
 
 
@@ -525,7 +523,7 @@ namespace UwpChild
 		/// Unlike most setters, this one updates the settings object only. It raises no event, does
 		/// not save the file and sends nothing.
 		/// </summary>
-		public string visible
+		public string visibleTrigger
 		{
 			get
 			{
@@ -542,7 +540,7 @@ namespace UwpChild
 			}
 		}
 		/// <summary>
-		/// Like visible, this setter only updates the settings object. The change reaches the file
+		/// Like visibleTrigger, this setter only updates the settings object. The change reaches the file
 		/// only when a later setter triggers a save.
 		/// </summary>
 		public int activeT
@@ -4746,9 +4744,7 @@ namespace UwpChild
 		/// </summary>
 		public void Calibration()
 		{
-			string mode = "CALIBRATE_MODULE: body {}";
-
-			var msg = this.SendConfigMSG.Invoke(mode);
+			this.SendConfigMSG.Invoke("CALIBRATE_MODULE: body {}");
 		}
 
 		/// <summary>
@@ -4757,7 +4753,7 @@ namespace UwpChild
 		/// </summary>
 		public void ExerciseStart() {
 			var pipe = MainPipe.GetInstance();
-			pipe.WriteString($"UPDATE: mode/current_mode=" + ExerciseViewModel.CurrentExerciseMode);
+			pipe.WriteString("UPDATE: mode/current_mode=" + ExerciseViewModel.CurrentExerciseMode);
 			HomePage.MIHomeMainButtons.CurrentModeString = "Exercises";
 
 			RootPage.StartMode();
@@ -4772,98 +4768,98 @@ namespace UwpChild
 		public void CoordinateChanged(string propertyName, int coord1, int coord2)
 		{
 			OnPropertyChanged(propertyName);
-			this.SettingsUtils.SaveSettings(this.Settings.ToJsonString(), "Exercise", "settings.json");
+			this.SettingsUtils.SaveSettings(this.Settings.ToJsonString(), ExerciseSettings.ModuleName, "settings.json");
 
-			string mode;
+			string msgToSend;
 			switch (propertyName) {
 				case "cus_t_1_coord" :
 					// With coord1 = 120 and coord2 = 340 this sends
 					// "...custom_1/coordinates=[120,340]".
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/custom_1/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/custom_1/coordinates=[{coord1},{coord2}]";
 					break;
 				case "cus_t_2_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/custom_2/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/custom_2/coordinates=[{coord1},{coord2}]";
 					break;
 				case "cus_t_3_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/custom_3/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/custom_3/coordinates=[{coord1},{coord2}]";
 					break;
 				case "cus_t_4_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/custom_4/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/custom_4/coordinates=[{coord1},{coord2}]";
 					break;
 				case "cus_t_5_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/custom_5/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/custom_5/coordinates=[{coord1},{coord2}]";
 					break;
 				case "cus_t_6_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/custom_6/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/custom_6/coordinates=[{coord1},{coord2}]";
 					break;
 				case "cus_t_7_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/custom_7/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/custom_7/coordinates=[{coord1},{coord2}]";
 					break;
 				case "cus_t_8_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/custom_8/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/custom_8/coordinates=[{coord1},{coord2}]";
 					break;
 				case "cus_t_9_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/custom_9/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/custom_9/coordinates=[{coord1},{coord2}]";
 					break;
 				case "cus_t_10_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/custom_10/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/custom_10/coordinates=[{coord1},{coord2}]";
 					break;
 				case "cus_t_11_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/custom_11/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/custom_11/coordinates=[{coord1},{coord2}]";
 					break;
 				case "cus_t_12_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/custom_12/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/custom_12/coordinates=[{coord1},{coord2}]";
 					break;
 				case "cus_t_13_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/custom_13/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/custom_13/coordinates=[{coord1},{coord2}]";
 					break;
 				case "cus_t_14_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/custom_14/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/custom_14/coordinates=[{coord1},{coord2}]";
 					break;
 				case "cus_t_15_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/custom_15/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/custom_15/coordinates=[{coord1},{coord2}]";
 					break;
 				case "L_Walking_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/left_walking/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/left_walking/coordinates=[{coord1},{coord2}]";
 					break;
 				case "R_Walking_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/right_walking/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/right_walking/coordinates=[{coord1},{coord2}]";
 					break;
 
 				case "U_Walking_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/up_walking/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/up_walking/coordinates=[{coord1},{coord2}]";
 					break;
 				case "D_Walking_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/down_walking/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/down_walking/coordinates=[{coord1},{coord2}]";
 					break;
 				case "L_Button_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/left_button/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/left_button/coordinates=[{coord1},{coord2}]";
 					break;
 				case "R_Button_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/right_button/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/right_button/coordinates=[{coord1},{coord2}]";
 					break;
 				case "U_Button_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/up_button/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/up_button/coordinates=[{coord1},{coord2}]";
 					break;
 				case "D_Button_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/down_button/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/down_button/coordinates=[{coord1},{coord2}]";
 					break;
 				case "S_Button_coord":
 					// The S_ properties map to the backend's start_key path and the Q_ properties
 					// map to quit_key.
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/start_key/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/start_key/coordinates=[{coord1},{coord2}]";
 					break;
 				case "Q_Button_coord":
-					mode = $"UPDATE: config/body_gestures/extremity_triggers/quit_key/coordinates=[{coord1},{coord2}]";
+					msgToSend = $"UPDATE: config/body_gestures/extremity_triggers/quit_key/coordinates=[{coord1},{coord2}]";
 					break;
 				// A property name that is not listed still saves and notifies, but it sends the
 				// placeholder text.
 				default:
-					mode = "IPC msg not yet implemented";
+					msgToSend = "IPC msg not yet implemented";
 					break;
 
 			};
-			var msg = this.SendConfigMSG.Invoke(mode);
+			this.SendConfigMSG.Invoke(msgToSend);
 		}
 
 		/// <summary>
@@ -4878,498 +4874,498 @@ namespace UwpChild
 			OnPropertyChanged(propertyName);
 			// The full settings object is serialised on every single change, not only the field
 			// that changed.
-			this.SettingsUtils.SaveSettings(this.Settings.ToJsonString(), "Exercise", "settings.json");
+			this.SettingsUtils.SaveSettings(this.Settings.ToJsonString(), ExerciseSettings.ModuleName, "settings.json");
 
-			string mode;
+			string msgToSend;
 			switch (propertyName)
 			{
 				case "rowingActivated":
 					// Activated values for exercises are strings and are sent as stored, not
 					// lowercased as the custom trigger bools are.
-					mode = "UPDATE: config/body_gestures/exercises/equipment/rowing/activated=" + this.rowingActivated;
+					msgToSend = "UPDATE: config/body_gestures/exercises/equipment/rowing/activated=" + this.rowingActivated;
 					break;
 
 				case "bikeActivated":
-					mode = "UPDATE: config/body_gestures/exercises/equipment/cycling/activated=" + this.bikeActivated;
+					msgToSend = "UPDATE: config/body_gestures/exercises/equipment/cycling/activated=" + this.bikeActivated;
 					break;
 
 				case "walkingActivated":
-					mode = "UPDATE: config/body_gestures/exercises/no_equipment/walking/activated=" + this.walkingActivated;
+					msgToSend = "UPDATE: config/body_gestures/exercises/no_equipment/walking/activated=" + this.walkingActivated;
 					break;
 
 				case "rowingKey":
-					mode = "UPDATE: config/body_gestures/exercises/equipment/rowing/key=" + this.rowingKey;
+					msgToSend = "UPDATE: config/body_gestures/exercises/equipment/rowing/key=" + this.rowingKey;
 					break;
 
 				case "bikeKey":
-					mode = "UPDATE: config/body_gestures/exercises/equipment/cycling/key=" + this.bikeKey;
+					msgToSend = "UPDATE: config/body_gestures/exercises/equipment/cycling/key=" + this.bikeKey;
 					break;
 
 				case "walkingKey":
-					mode = "UPDATE: config/body_gestures/exercises/no_equipment/walking/key=" + this.walkingKey;
+					msgToSend = "UPDATE: config/body_gestures/exercises/no_equipment/walking/key=" + this.walkingKey;
 					break;
 				case "keyDownTime":
 					// The stored value is divided by 100 before it is sent, so 50 goes out as 0.5
 					// and 150 goes out as 1.5.
-					mode = $"UPDATE: config/events/exercise_events/hold_key_down_interval={(this.keyDownTime / 100).ToString(CultureInfo.InvariantCulture)}";
+					msgToSend = $"UPDATE: config/events/exercise_events/hold_key_down_interval={(this.keyDownTime / 100).ToString(CultureInfo.InvariantCulture)}";
 					break;
 
 				case "loggingEnable":
 					// The key path is sent exactly as written here.
-					mode = "UPDATE: config/modules/exercise/TO IMPLEMENT: logging=" + this.loggingEnable;
+					msgToSend = "UPDATE: config/modules/exercise/TO IMPLEMENT: logging=" + this.loggingEnable;
 					break;
 
 				
 				case "cus_t_1_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_1/key=" + this.cus_t_1_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_1/key=" + this.cus_t_1_key;
 					break;
 				case "cus_t_1_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_1/landmark=" + this.cus_t_1_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_1/landmark=" + this.cus_t_1_landmark;
 					break;
 				case "cus_t_1_name":
-					mode = "UPDATE: events/custom_1_extremity/args/extremity_name=custom_1";
+					msgToSend = "UPDATE: events/custom_1_extremity/args/extremity_name=custom_1";
 					break;
 				case "cus_t_1_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_1/action=" + this.cus_t_1_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_1/action=" + this.cus_t_1_action;
 					break;
 
 				case "cus_t_1_Activated":
 					// bool.ToString gives "True" or "False", and ToLower turns that into "true" or
 					// "false" for the command text.
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_1/activated=" + this.cus_t_1_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_1/activated=" + this.cus_t_1_Activated.ToString().ToLower();
 					break;
 
 				case "cus_t_2_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_2/key=" + this.cus_t_2_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_2/key=" + this.cus_t_2_key;
 					break;
 				case "cus_t_2_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_2/landmark=" + this.cus_t_2_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_2/landmark=" + this.cus_t_2_landmark;
 					break;
 				case "cus_t_2_name":
-					mode = "UPDATE: events/custom_2_extremity/args/extremity_name=custom_2";
+					msgToSend = "UPDATE: events/custom_2_extremity/args/extremity_name=custom_2";
 					break;
 				case "cus_t_2_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_2/action=" + this.cus_t_2_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_2/action=" + this.cus_t_2_action;
 					break;
 
 				case "cus_t_2_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_2/activated=" + this.cus_t_2_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_2/activated=" + this.cus_t_2_Activated.ToString().ToLower();
 					break;
 
 				case "cus_t_3_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_3/key=" + this.cus_t_3_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_3/key=" + this.cus_t_3_key;
 					break;
 				case "cus_t_3_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_3/landmark=" + this.cus_t_3_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_3/landmark=" + this.cus_t_3_landmark;
 					break;
 				case "cus_t_3_name":
-					mode = "UPDATE: events/custom_3_extremity/args/extremity_name=custom_3";
+					msgToSend = "UPDATE: events/custom_3_extremity/args/extremity_name=custom_3";
 					break;
 				case "cus_t_3_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_3/action=" + this.cus_t_3_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_3/action=" + this.cus_t_3_action;
 					break;
 
 				case "cus_t_3_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_3/activated=" + this.cus_t_3_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_3/activated=" + this.cus_t_3_Activated.ToString().ToLower();
 					break;
 
 				case "cus_t_4_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_4/key=" + this.cus_t_4_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_4/key=" + this.cus_t_4_key;
 					break;
 				case "cus_t_4_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_4/landmark=" + this.cus_t_4_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_4/landmark=" + this.cus_t_4_landmark;
 					break;
 				case "cus_t_4_name":
-					mode = "UPDATE: events/custom_4_extremity/args/extremity_name=custom_4";
+					msgToSend = "UPDATE: events/custom_4_extremity/args/extremity_name=custom_4";
 					break;
 				case "cus_t_4_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_4/action=" + this.cus_t_4_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_4/action=" + this.cus_t_4_action;
 					break;
 
 				case "cus_t_4_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_4/activated=" + this.cus_t_4_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_4/activated=" + this.cus_t_4_Activated.ToString().ToLower();
 					break;
 
 				case "cus_t_5_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_5/key=" + this.cus_t_5_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_5/key=" + this.cus_t_5_key;
 					break;
 				case "cus_t_5_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_5/landmark=" + this.cus_t_5_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_5/landmark=" + this.cus_t_5_landmark;
 					break;
 				case "cus_t_5_name":
-					mode = "UPDATE: events/custom_5_extremity/args/extremity_name=custom_5";
+					msgToSend = "UPDATE: events/custom_5_extremity/args/extremity_name=custom_5";
 					break;
 				case "cus_t_5_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_5/action=" + this.cus_t_5_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_5/action=" + this.cus_t_5_action;
 					break;
 
 				case "cus_t_5_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_5/activated=" + this.cus_t_5_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_5/activated=" + this.cus_t_5_Activated.ToString().ToLower();
 					break;
 
 				case "cus_t_6_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_6/key=" + this.cus_t_6_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_6/key=" + this.cus_t_6_key;
 					break;
 				case "cus_t_6_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_6/landmark=" + this.cus_t_6_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_6/landmark=" + this.cus_t_6_landmark;
 					break;
 				case "cus_t_6_name":
-					mode = "UPDATE: events/custom_6_extremity/args/extremity_name=custom_6";
+					msgToSend = "UPDATE: events/custom_6_extremity/args/extremity_name=custom_6";
 					break;
 				case "cus_t_6_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_6/action=" + this.cus_t_6_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_6/action=" + this.cus_t_6_action;
 					break;
 
 				case "cus_t_6_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_6/activated=" + this.cus_t_6_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_6/activated=" + this.cus_t_6_Activated.ToString().ToLower();
 					break;
 
 				case "cus_t_7_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_7/key=" + this.cus_t_7_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_7/key=" + this.cus_t_7_key;
 					break;
 				case "cus_t_7_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_7/landmark=" + this.cus_t_7_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_7/landmark=" + this.cus_t_7_landmark;
 					break;
 				case "cus_t_7_name":
-					mode = "UPDATE: events/custom_7_extremity/args/extremity_name=custom_7";
+					msgToSend = "UPDATE: events/custom_7_extremity/args/extremity_name=custom_7";
 					break;
 				case "cus_t_7_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_7/action=" + this.cus_t_7_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_7/action=" + this.cus_t_7_action;
 					break;
 
 				case "cus_t_7_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_7/activated=" + this.cus_t_7_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_7/activated=" + this.cus_t_7_Activated.ToString().ToLower();
 					break;
 
 				case "cus_t_8_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_8/key=" + this.cus_t_8_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_8/key=" + this.cus_t_8_key;
 					break;
 				case "cus_t_8_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_8/landmark=" + this.cus_t_8_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_8/landmark=" + this.cus_t_8_landmark;
 					break;
 				case "cus_t_8_name":
-					mode = "UPDATE: events/custom_8_extremity/args/extremity_name=custom_8";
+					msgToSend = "UPDATE: events/custom_8_extremity/args/extremity_name=custom_8";
 					break;
 				case "cus_t_8_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_8/action=" + this.cus_t_8_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_8/action=" + this.cus_t_8_action;
 					break;
 
 				case "cus_t_8_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_8/activated=" + this.cus_t_8_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_8/activated=" + this.cus_t_8_Activated.ToString().ToLower();
 					break;
 
 				case "cus_t_9_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_9/key=" + this.cus_t_9_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_9/key=" + this.cus_t_9_key;
 					break;
 				case "cus_t_9_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_9/landmark=" + this.cus_t_9_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_9/landmark=" + this.cus_t_9_landmark;
 					break;
 				case "cus_t_9_name":
-					mode = "UPDATE: events/custom_9_extremity/args/extremity_name=custom_9";
+					msgToSend = "UPDATE: events/custom_9_extremity/args/extremity_name=custom_9";
 					break;
 				case "cus_t_9_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_9/action=" + this.cus_t_9_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_9/action=" + this.cus_t_9_action;
 					break;
 
 				case "cus_t_9_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_9/activated=" + this.cus_t_9_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_9/activated=" + this.cus_t_9_Activated.ToString().ToLower();
 					break;
 
 				case "cus_t_10_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_10/key=" + this.cus_t_10_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_10/key=" + this.cus_t_10_key;
 					break;
 				case "cus_t_10_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_10/landmark=" + this.cus_t_10_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_10/landmark=" + this.cus_t_10_landmark;
 					break;
 				case "cus_t_10_name":
-					mode = "UPDATE: events/custom_10_extremity/args/extremity_name=custom_10";
+					msgToSend = "UPDATE: events/custom_10_extremity/args/extremity_name=custom_10";
 					break;
 				case "cus_t_10_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_10/action=" + this.cus_t_10_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_10/action=" + this.cus_t_10_action;
 					break;
 
 				case "cus_t_10_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_10/activated=" + this.cus_t_10_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_10/activated=" + this.cus_t_10_Activated.ToString().ToLower();
 					break;
 
 				case "cus_t_11_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_11/key=" + this.cus_t_11_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_11/key=" + this.cus_t_11_key;
 					break;
 				case "cus_t_11_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_11/landmark=" + this.cus_t_11_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_11/landmark=" + this.cus_t_11_landmark;
 					break;
 				case "cus_t_11_name":
-					mode = "UPDATE: events/custom_11_extremity/args/extremity_name=custom_11";
+					msgToSend = "UPDATE: events/custom_11_extremity/args/extremity_name=custom_11";
 					break;
 				case "cus_t_11_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_11/action=" + this.cus_t_11_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_11/action=" + this.cus_t_11_action;
 					break;
 
 				case "cus_t_11_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_11/activated=" + this.cus_t_11_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_11/activated=" + this.cus_t_11_Activated.ToString().ToLower();
 					break;
 
 				case "cus_t_12_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_12/key=" + this.cus_t_12_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_12/key=" + this.cus_t_12_key;
 					break;
 				case "cus_t_12_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_12/landmark=" + this.cus_t_12_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_12/landmark=" + this.cus_t_12_landmark;
 					break;
 				case "cus_t_12_name":
-					mode = "UPDATE: events/custom_12_extremity/args/extremity_name=custom_12";
+					msgToSend = "UPDATE: events/custom_12_extremity/args/extremity_name=custom_12";
 					break;
 				case "cus_t_12_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_12/action=" + this.cus_t_12_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_12/action=" + this.cus_t_12_action;
 					break;
 
 				case "cus_t_12_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_12/activated=" + this.cus_t_12_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_12/activated=" + this.cus_t_12_Activated.ToString().ToLower();
 					break;
 
 				case "cus_t_13_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_13/key=" + this.cus_t_13_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_13/key=" + this.cus_t_13_key;
 					break;
 				case "cus_t_13_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_13/landmark=" + this.cus_t_13_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_13/landmark=" + this.cus_t_13_landmark;
 					break;
 				case "cus_t_13_name":
-					mode = "UPDATE: events/custom_13_extremity/args/extremity_name=custom_13";
+					msgToSend = "UPDATE: events/custom_13_extremity/args/extremity_name=custom_13";
 					break;
 				case "cus_t_13_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_13/action=" + this.cus_t_13_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_13/action=" + this.cus_t_13_action;
 					break;
 
 				case "cus_t_13_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_13/activated=" + this.cus_t_13_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_13/activated=" + this.cus_t_13_Activated.ToString().ToLower();
 					break;
 
 				case "cus_t_14_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_14/key=" + this.cus_t_14_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_14/key=" + this.cus_t_14_key;
 					break;
 				case "cus_t_14_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_14/landmark=" + this.cus_t_14_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_14/landmark=" + this.cus_t_14_landmark;
 					break;
 				case "cus_t_14_name":
-					mode = "UPDATE: events/custom_14_extremity/args/extremity_name=custom_14";
+					msgToSend = "UPDATE: events/custom_14_extremity/args/extremity_name=custom_14";
 					break;
 				case "cus_t_14_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_14/action=" + this.cus_t_14_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_14/action=" + this.cus_t_14_action;
 					break;
 
 				case "cus_t_14_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_14/activated=" + this.cus_t_14_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_14/activated=" + this.cus_t_14_Activated.ToString().ToLower();
 					break;
 
 				case "cus_t_15_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_15/key=" + this.cus_t_15_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_15/key=" + this.cus_t_15_key;
 					break;
 				case "cus_t_15_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_15/landmark=" + this.cus_t_15_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_15/landmark=" + this.cus_t_15_landmark;
 					break;
 				case "cus_t_15_name":
-					mode = "UPDATE: events/custom_15_extremity/args/extremity_name=custom_15";
+					msgToSend = "UPDATE: events/custom_15_extremity/args/extremity_name=custom_15";
 					break;
 				case "cus_t_15_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_15/action=" + this.cus_t_15_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_15/action=" + this.cus_t_15_action;
 					break;
 
 				case "cus_t_15_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/custom_15/activated=" + this.cus_t_15_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/custom_15/activated=" + this.cus_t_15_Activated.ToString().ToLower();
 					break;
 
 				case "L_Walking_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/left_walking/key=" + this.L_Walking_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/left_walking/key=" + this.L_Walking_key;
 					break;
 				case "L_Walking_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/left_walking/landmark=" + this.L_Walking_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/left_walking/landmark=" + this.L_Walking_landmark;
 					break;
 				case "L_Walking_name":
 					// The fixed triggers send their name unchanged, while custom trigger names are
 					// shortened by their setters first.
-					mode = "UPDATE: events/left_walking_extremity/args/extremity_name=" + this.L_Walking_name;
+					msgToSend = "UPDATE: events/left_walking_extremity/args/extremity_name=" + this.L_Walking_name;
 					break;
 				case "L_Walking_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/left_walking/action=" + this.L_Walking_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/left_walking/action=" + this.L_Walking_action;
 					break;
 
 				case "L_Walking_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/left_walking/activated=" + this.L_Walking_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/left_walking/activated=" + this.L_Walking_Activated.ToString().ToLower();
 					break;
 
 				case "R_Walking_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/right_walking/key=" + this.R_Walking_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/right_walking/key=" + this.R_Walking_key;
 					break;
 				case "R_Walking_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/right_walking/landmark=" + this.R_Walking_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/right_walking/landmark=" + this.R_Walking_landmark;
 					break;
 				case "R_Walking_name":
-					mode = "UPDATE: events/right_walking_extremity/args/extremity_name=" + this.R_Walking_name;
+					msgToSend = "UPDATE: events/right_walking_extremity/args/extremity_name=" + this.R_Walking_name;
 					break;
 				case "R_Walking_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/right_walking/action=" + this.R_Walking_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/right_walking/action=" + this.R_Walking_action;
 					break;
 
 				case "R_Walking_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/right_walking/activated=" + this.R_Walking_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/right_walking/activated=" + this.R_Walking_Activated.ToString().ToLower();
 					break;
 
 				case "U_Walking_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/up_walking/key=" + this.U_Walking_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/up_walking/key=" + this.U_Walking_key;
 					break;
 				case "U_Walking_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/up_walking/landmark=" + this.U_Walking_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/up_walking/landmark=" + this.U_Walking_landmark;
 					break;
 				case "U_Walking_name":
-					mode = "UPDATE: events/up_walking_extremity/args/extremity_name=" + this.U_Walking_name;
+					msgToSend = "UPDATE: events/up_walking_extremity/args/extremity_name=" + this.U_Walking_name;
 					break;
 				case "U_Walking_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/up_walking/action=" + this.U_Walking_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/up_walking/action=" + this.U_Walking_action;
 					break;
 				case "U_Walking_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/up_walking/activated=" + this.U_Walking_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/up_walking/activated=" + this.U_Walking_Activated.ToString().ToLower();
 					break;
 
 				case "D_Walking_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/down_walking/key=" + this.D_Walking_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/down_walking/key=" + this.D_Walking_key;
 					break;
 				case "D_Walking_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/down_walking/landmark=" + this.D_Walking_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/down_walking/landmark=" + this.D_Walking_landmark;
 					break;
 				case "D_Walking_name":
-					mode = "UPDATE: events/down_walking_extremity/args/extremity_name=" + this.D_Walking_name;
+					msgToSend = "UPDATE: events/down_walking_extremity/args/extremity_name=" + this.D_Walking_name;
 					break;
 				case "D_Walking_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/down_walking/action=" + this.D_Walking_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/down_walking/action=" + this.D_Walking_action;
 					break;
 
 				case "D_Walking_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/down_walking/activated=" + this.D_Walking_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/down_walking/activated=" + this.D_Walking_Activated.ToString().ToLower();
 					break;
 
 				case "L_Button_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/left_button/key=" + this.L_Button_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/left_button/key=" + this.L_Button_key;
 					break;
 				case "L_Button_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/left_button/landmark=" + this.L_Button_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/left_button/landmark=" + this.L_Button_landmark;
 					break;
 				case "L_Button_name":
-					mode = "UPDATE: events/left_button_extremity/args/extremity_name=" + this.L_Button_name;
+					msgToSend = "UPDATE: events/left_button_extremity/args/extremity_name=" + this.L_Button_name;
 					break;
 				case "L_Button_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/left_button/action=" + this.L_Button_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/left_button/action=" + this.L_Button_action;
 					break;
 
 				case "L_Button_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/left_button/activated=" + this.L_Button_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/left_button/activated=" + this.L_Button_Activated.ToString().ToLower();
 					break;
 
 				case "R_Button_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/right_button/key=" + this.R_Button_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/right_button/key=" + this.R_Button_key;
 					break;
 				case "R_Button_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/right_button/landmark=" + this.R_Button_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/right_button/landmark=" + this.R_Button_landmark;
 					break;
 				case "R_Button_name":
-					mode = "UPDATE: events/right_button_extremity/args/extremity_name=" + this.R_Button_name;
+					msgToSend = "UPDATE: events/right_button_extremity/args/extremity_name=" + this.R_Button_name;
 					break;
 				case "R_Button_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/right_button/action=" + this.R_Button_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/right_button/action=" + this.R_Button_action;
 					break;
 
 				case "R_Button_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/right_button/activated=" + this.R_Button_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/right_button/activated=" + this.R_Button_Activated.ToString().ToLower();
 					break;
 
 				case "U_Button_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/up_button/key=" + this.U_Button_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/up_button/key=" + this.U_Button_key;
 					break;
 				case "U_Button_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/up_button/landmark=" + this.U_Button_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/up_button/landmark=" + this.U_Button_landmark;
 					break;
 				case "U_Button_name":
-					mode = "UPDATE: events/up_button_extremity/args/extremity_name=" + this.U_Button_name;
+					msgToSend = "UPDATE: events/up_button_extremity/args/extremity_name=" + this.U_Button_name;
 					break;
 				case "U_Button_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/up_button/action=" + this.U_Button_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/up_button/action=" + this.U_Button_action;
 					break;
 
 				case "U_Button_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/up_button/activated=" + this.U_Button_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/up_button/activated=" + this.U_Button_Activated.ToString().ToLower();
 					break;
 
 				case "D_Button_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/down_button/key=" + this.D_Button_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/down_button/key=" + this.D_Button_key;
 					break;
 				case "D_Button_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/down_button/landmark=" + this.D_Button_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/down_button/landmark=" + this.D_Button_landmark;
 					break;
 				case "D_Button_name":
-					mode = "UPDATE: events/down_button_extremity/args/extremity_name=" + this.D_Button_name;
+					msgToSend = "UPDATE: events/down_button_extremity/args/extremity_name=" + this.D_Button_name;
 					break;
 				case "D_Button_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/down_button/action=" + this.D_Button_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/down_button/action=" + this.D_Button_action;
 					break;
 
 				case "D_Button_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/down_button/activated=" + this.D_Button_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/down_button/activated=" + this.D_Button_Activated.ToString().ToLower();
 					break;
 
 				case "S_Button_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/start_key/key=" + this.S_Button_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/start_key/key=" + this.S_Button_key;
 					break;
 				case "S_Button_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/start_key/landmark=" + this.S_Button_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/start_key/landmark=" + this.S_Button_landmark;
 					break;
 				case "S_Button_name":
-					mode = "UPDATE: events/start_key_extremity/args/extremity_name=" + this.S_Button_name;
+					msgToSend = "UPDATE: events/start_key_extremity/args/extremity_name=" + this.S_Button_name;
 					break;
 				case "S_Button_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/start_key/action=" + this.S_Button_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/start_key/action=" + this.S_Button_action;
 					break;
 
 				case "S_Button_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/start_key/activated=" + this.S_Button_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/start_key/activated=" + this.S_Button_Activated.ToString().ToLower();
 					break;
 
 				case "Q_Button_key":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/quit_key/key=" + this.Q_Button_key;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/quit_key/key=" + this.Q_Button_key;
 					break;
 				case "Q_Button_landmark":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/quit_key/landmark=" + this.Q_Button_landmark;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/quit_key/landmark=" + this.Q_Button_landmark;
 					break;
 				case "Q_Button_name":
-					mode = "UPDATE: events/quit_key_extremity/args/extremity_name=" + this.Q_Button_name;
+					msgToSend = "UPDATE: events/quit_key_extremity/args/extremity_name=" + this.Q_Button_name;
 					break;
 				case "Q_Button_action":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/quit_key/action=" + this.Q_Button_action;
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/quit_key/action=" + this.Q_Button_action;
 					break;
 
 				case "Q_Button_Activated":
-					mode = "UPDATE: config/body_gestures/extremity_triggers/quit_key/activated=" + this.Q_Button_Activated.ToString().ToLower();
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers/quit_key/activated=" + this.Q_Button_Activated.ToString().ToLower();
 					break;
 
 				// Property names "a" and "b" only reach these cases through a direct
 				// NotifyPropertyChanged("a") or ("b") call, because no property here has those
 				// names.
 				case "a":
-					mode = "GET: config/body_gestures/extremity_triggers";
+					msgToSend = "GET: config/body_gestures/extremity_triggers";
 					break;
 				case "b":
 					// This sends one fixed trigger with literal coordinates and key, written in
 					// the backend's quoted-dict text.
-					mode = "UPDATE: config/body_gestures/extremity_triggers={'punch_left':{'landmark':'left_wrist_extremity','coordinates':[139, 289],'action':'key_press','key':'h','activated':True}}";
+					msgToSend = "UPDATE: config/body_gestures/extremity_triggers={'punch_left':{'landmark':'left_wrist_extremity','coordinates':[139, 289],'action':'key_press','key':'h','activated':True}}";
 					break;
 				// Names with no case still save the file and raise the event, but they send this
-				// placeholder text over the pipe. activeT and visible never get here, because
+				// placeholder text over the pipe. activeT and visibleTrigger never get here, because
 				// their setters do not call this method.
 				default:
-					mode = "IPC msg not yet implemented";
+					msgToSend = "IPC msg not yet implemented";
 					break;
 
 			};
 			// The return value of the callback is not checked, so a failed send leaves the saved
 			// file and the backend out of step.
-			var msg = this.SendConfigMSG.Invoke(mode);
+			this.SendConfigMSG.Invoke(msgToSend);
 		}
     }
 }

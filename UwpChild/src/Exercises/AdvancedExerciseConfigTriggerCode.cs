@@ -126,7 +126,7 @@ namespace UwpChild.Exercises
         private List<int> VisibilityCustom()
         {
             List<int> idx = new List<int>();
-            String visible = this.ViewModel.visible;
+            String visible = this.ViewModel.visibleTrigger;
             if (visible == "")
                 return idx;
             String[] occupied = visible.Split(',');
@@ -155,7 +155,7 @@ namespace UwpChild.Exercises
             // Drops the trailing comma, e.g. rows 1, 2 and 11 give "1,2,11". If no row is visible,
             // output stays empty.
             output = output.TrimEnd(',');
-            ViewModel.visible = output;
+            ViewModel.visibleTrigger = output;
         }
         private void Delete_Click(object sender, RoutedEventArgs e)
         {
