@@ -70,12 +70,12 @@ namespace UwpChild
 
         // GridModeSelected is a boolean value that is true when the user chooses
         // the Grid mode method of mouse control, and false when the user chooses
-        // the floating point option
+        // the floating cursor option
         [JsonPropertyName("grid-mode-selected")]
         public BoolProperty GridModeSelected { get; set; }
 
         // FloatingModeSelected is a boolean value that is true when the user chooses
-        // the floating point method of mouse control
+        // the floating cursor method of mouse control
         [JsonPropertyName("floating-mode-selected")]
         public BoolProperty FloatingModeSelected { get; set; }
 

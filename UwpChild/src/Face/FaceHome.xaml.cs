@@ -80,7 +80,7 @@ namespace UwpChild.Face
         {
             // The current mode must be sent before StartMode so that the start uses it.
             FacialCurrentMode(); //Select current mode
-            RootPage.StartMode(); //Start mode: selectMode is in RootPage: moved so it can be used universally
+            RootPage.StartMode(); //Start mode
         }
 
         private void FaceHomeSettingsBtn_Click(object sender, RoutedEventArgs e)

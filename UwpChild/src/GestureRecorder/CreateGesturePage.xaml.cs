@@ -98,7 +98,7 @@ namespace UwpChild.GestureRecorder
                     // The Save button stays disabled unless recording failed.
                     loading.Visibility = Windows.UI.Xaml.Visibility.Collapsed;
                     response = args.String;
-                    System.Diagnostics.Debug.WriteLine("Response in SpeechAndGestureRecPage: " + response);
+                    System.Diagnostics.Debug.WriteLine("Response in CreateGesturePage: " + response);
                     // An "already exists" reply is treated like success, so calibration still
                     // opens. The flag below tells the next page about it.
                     if (response == "SUCCESS: Customize Gesture created" || response.Contains("has existed"))
@@ -116,12 +116,11 @@ namespace UwpChild.GestureRecorder
                         GestureSaveBtn.IsEnabled = true;
                         // Takes the text after the first colon plus one space. "RECORD ERROR: bad
                         // name" becomes "bad name".
-                        var message_tb = response.Substring(response.IndexOf(":") + 2);
-                        MessageDialog dialog = new MessageDialog(message_tb, "ERROR");
+                        MessageDialog dialog = new MessageDialog(response.Substring(response.IndexOf(":") + 2), "ERROR");
                         dialog.DefaultCommandIndex = 0;
                         dialog.CancelCommandIndex = 1;
                         dialog.As<ReviewSavePage.IInitializeWithWindow>().Initialize(Process.GetCurrentProcess().MainWindowHandle);
-                        var res = dialog.ShowAsync();
+                        _ = dialog.ShowAsync();
                     }
                 });
             };

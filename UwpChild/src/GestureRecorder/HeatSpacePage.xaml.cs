@@ -75,7 +75,7 @@ namespace UwpChild.GestureRecorder
                     dialog.DefaultCommandIndex = 0;
                     dialog.CancelCommandIndex = 1;
                     dialog.As<ReviewSavePage.IInitializeWithWindow>().Initialize(Process.GetCurrentProcess().MainWindowHandle);
-                    var result = dialog.ShowAsync();
+                    _ = dialog.ShowAsync();
                 }
             }
             );

@@ -95,15 +95,13 @@ namespace UwpChild.GestureRecorder
 
             // A desktop-hosted picker has no CoreWindow. It must be given the owning window handle
             // before it is shown.
-            IInitializeWithWindow initializeWithWindow = openPicker.As<IInitializeWithWindow>();
-            initializeWithWindow.Initialize(Process.GetCurrentProcess().MainWindowHandle);
+            openPicker.As<IInitializeWithWindow>().Initialize(Process.GetCurrentProcess().MainWindowHandle);
 
             pickedFile = await openPicker.PickSingleFileAsync();
 
             if (pickedFile != null)
             {
                 clip = await MediaClip.CreateFromFileAsync(pickedFile);
-                var mediaElement = this.mediaElement;
                 mediaElement.SetSource(await pickedFile.OpenReadAsync(), pickedFile.ContentType);
                 mediaElement.FlowDirection = FlowDirection.LeftToRight;
                 trimClipStart.IsEnabled = true;
@@ -196,8 +194,7 @@ namespace UwpChild.GestureRecorder
             savePicker.FileTypeChoices.Add("MP4 files", new List<string>() { ".mp4" });
             savePicker.SuggestedFileName = "TrimmedClip.mp4";
 
-            IInitializeWithWindow initializeWithWindow = savePicker.As<IInitializeWithWindow>();
-            initializeWithWindow.Initialize(Process.GetCurrentProcess().MainWindowHandle);
+            savePicker.As<IInitializeWithWindow>().Initialize(Process.GetCurrentProcess().MainWindowHandle);
 
             // pickedFile now points at the save target, not the source video. Later trims clone
             // clip, not this file.

@@ -51,14 +51,14 @@ namespace UwpChild.GestureRecorder
                         {
                             MainPipe.GetInstance().DataReceived -= onReply;
                             int startIndex = args.String.IndexOf('{') + 1;
-                            string output_new2 = args.String.Substring(startIndex);
+                            string afterFirstBrace = args.String.Substring(startIndex);
                             // The reply uses single quotes and a nested object. Skipping to the
                             // inner brace, stripping every closing brace and adding one back
                             // leaves a flat object, then quotes are swapped for JSON. For
                             // "SUCCESS: {'events/g1/args': {'gesture_name': 'g1'}}" this yields
                             // {"gesture_name": "g1"}. A value that itself holds a brace or a quote
                             // breaks this.
-                            string json = (output_new2.Substring(output_new2.IndexOf('{')).Replace("}", string.Empty) + "}").Replace("'", "\"");
+                            string json = (afterFirstBrace.Substring(afterFirstBrace.IndexOf('{')).Replace("}", string.Empty) + "}").Replace("'", "\"");
                             var readJson = JsonSerializer.Deserialize<GestureInformation>(json);
                             if (readJson.gesture_name != null)
                             {

@@ -25,10 +25,10 @@ namespace UwpChild.Hands
         private ServerPipe mainPipe = MainPipe.GetInstance();
         public ClassicMouse()
         {
-            var fileSystem = new SettingsUtils();
-            ViewModel = new HandsViewModel(fileSystem,
+            var settingsUtils = new SettingsUtils();
+            ViewModel = new HandsViewModel(settingsUtils,
                
-                SettingsRepository<HandsSettings>.GetInstance(fileSystem),
+                SettingsRepository<HandsSettings>.GetInstance(settingsUtils),
                 RootPage.SendDefaultPipeMessage,
                 RootPage.SendRebootBackendPipeMessage);
 

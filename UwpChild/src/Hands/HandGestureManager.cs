@@ -22,30 +22,30 @@ namespace UwpChild.Hands
         /// </summary>
         public static List<HandGesture> GetHandGesture()
         {
-            List<HandGesture> hgllist = new List<HandGesture>();
+            List<HandGesture> gestures = new List<HandGesture>();
 
-            hgllist.Add(new HandGesture
+            gestures.Add(new HandGesture
             {
                 HandGestureId = "index_pinch_left_press",
                 HandGestureName = "Index-Thumb Pinch",
                 HandGestureIcon = "/Assets/Okay.png"
             });
 
-            hgllist.Add(new HandGesture
+            gestures.Add(new HandGesture
             {
                 HandGestureId = "index_scissor_left_press",
                 HandGestureName = "Index-Middle Scissor",
                 HandGestureIcon = "/Assets/Scissor.png"
             });
 
-            hgllist.Add(new HandGesture
+            gestures.Add(new HandGesture
             {
                 HandGestureId = "index_pulldown_left_press",
                 HandGestureName = "Index Pulldown Click",
                 HandGestureIcon = "/Assets/point.png"
             });
 
-            return hgllist;
+            return gestures;
         }
 
         /// <summary>
@@ -54,38 +54,38 @@ namespace UwpChild.Hands
         /// </summary>
         public static List<HandGesture> GetTouchHandGesture()
         {
-            List<HandGesture> hgllist = new List<HandGesture>();
+            List<HandGesture> gestures = new List<HandGesture>();
 
-            hgllist.Add(new HandGesture
+            gestures.Add(new HandGesture
             {
                 HandGestureId = "index_pinch_touch_press",
                 HandGestureName = "Index-Thumb Pinch",
                 HandGestureIcon = "/Assets/Okay.png"
             });
 
-            hgllist.Add(new HandGesture
+            gestures.Add(new HandGesture
             {
                 HandGestureId = "index_scissor_touch_press",
                 HandGestureName = "Index-Middle Scissor",
                 HandGestureIcon = "/Assets/Scissor.png"
             });
 
-            hgllist.Add(new HandGesture
+            gestures.Add(new HandGesture
             {
                 HandGestureId = "index_pulldown_touch_press",
                 HandGestureName = "Index Pulldown Click",
                 HandGestureIcon = "/Assets/point.png"
             });
 
-            return hgllist;
+            return gestures;
         }
 
         /// <summary>
         /// Maps a list position to its id; any value outside 0 to 2 throws. Keep the cases in step
         /// with the order in GetHandGesture, or a selection resolves to the wrong gesture.
         /// </summary>
-        public static String GetGestureId(int HandGesturesEnumValue) {
-            switch (HandGesturesEnumValue) {
+        public static String GetGestureId(int gestureIndex) {
+            switch (gestureIndex) {
                 case 0:
                     return "index_pinch_left_press";
                 case 1:
@@ -99,8 +99,8 @@ namespace UwpChild.Hands
         /// <summary>
         /// Same mapping for the touch list; values outside 0 to 2 throw.
         /// </summary>
-        public static String GetTouchGestureId(int HandGesturesEnumValue) {
-            switch (HandGesturesEnumValue) {
+        public static String GetTouchGestureId(int gestureIndex) {
+            switch (gestureIndex) {
                 case 0:
                     return "index_pinch_touch_press";
                 case 1:

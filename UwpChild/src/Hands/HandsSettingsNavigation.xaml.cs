@@ -40,13 +40,9 @@ namespace UwpChild.Hands
             // The built-in settings item has no matching Tag, so it is skipped here.
             if (args.IsSettingsSelected == false)
             {
-                // Find the tag of the nav item
-                var navItemTag = (args.SelectedItem
-                  as Windows.UI.Xaml.Controls.NavigationViewItem).Tag.ToString();
-
                 // Cases match the Tag strings in the XAML exactly; a tag with no case leaves the
                 // current page shown.
-                switch (navItemTag)
+                switch ((args.SelectedItem as Windows.UI.Xaml.Controls.NavigationViewItem).Tag.ToString())
                 {
                     case "Classic Mouse":
                         HandsSettingsFrame.Navigate(typeof(ClassicMouse));

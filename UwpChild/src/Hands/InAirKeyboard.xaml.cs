@@ -40,7 +40,7 @@ namespace UwpChild.Hands
 
         private void GridView_ItemClick(object sender, ItemClickEventArgs e)
         {
-            HandGesture itemGesture = (HandGesture)e.ClickedItem;
+            _ = (HandGesture)e.ClickedItem;
         }
 
         private void Reset_Click(object sender, RoutedEventArgs e)

@@ -14,7 +14,7 @@ namespace UwpChild.Hands
         private System.Collections.Generic.List<HandGesture> Gestures;
         private void GridView_ItemClick(object sender, Windows.UI.Xaml.Controls.ItemClickEventArgs e)
         {
-            var item = (HandGesture)e.ClickedItem;
+            _ = (HandGesture)e.ClickedItem;
         }
 
         public string ToggleDomHand(bool? c)

@@ -59,10 +59,10 @@ namespace UwpChild.HomePage
         {
             InitializeComponent();
 
-            var settings = new SettingsUtils();
+            var settingsUtils = new SettingsUtils();
             // The timer below reads ViewModel.InitTimeSetting, so the view model must exist before
             // CreateTimer runs.
-            ViewModel = new HomeViewModel(settings, SettingsRepository<HomeSettings>.GetInstance(settings), RootPage.SendDefaultPipeMessage, RootPage.SendRebootBackendPipeMessage);
+            ViewModel = new HomeViewModel(settingsUtils, SettingsRepository<HomeSettings>.GetInstance(settingsUtils), RootPage.SendDefaultPipeMessage, RootPage.SendRebootBackendPipeMessage);
             DataContext = ViewModel;
 
             InitializeComponent();

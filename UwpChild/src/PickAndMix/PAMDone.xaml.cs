@@ -81,7 +81,7 @@ namespace UwpChild.PickAndMix
 
         private void Exit_Button_Click(Object sender, RoutedEventArgs e)
         {
-            Services.NavigationService.Navigate(typeof(HomePage.MIHome), null, null as Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo);
+            Services.NavigationService.Navigate(typeof(HomePage.MIHome), null, null);
         }
 
 

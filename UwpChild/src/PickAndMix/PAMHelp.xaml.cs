@@ -17,7 +17,7 @@ namespace UwpChild.PickAndMix
         /// </summary>
         private void Back_Button_Click(Object sender, RoutedEventArgs e)
         {
-            Services.NavigationService.Navigate(typeof(HomePage.MIHome), null, null as Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo);
+            Services.NavigationService.Navigate(typeof(HomePage.MIHome), null, null);
         }
 
     }

@@ -88,8 +88,7 @@ namespace UwpChild.PickAndMix
                 var comboBox = i as ComboBox;
                 if (comboBox.SelectedItem is not null)
                 {
-                    String comboSelection = comboBox.SelectedItem.ToString();
-                    allComboSelection.Add(comboSelection);
+                    allComboSelection.Add(comboBox.SelectedItem.ToString());
                 }
             }
 
@@ -98,8 +97,7 @@ namespace UwpChild.PickAndMix
 
         private Boolean CheckSelection()
         {
-            StackPanel curPanel = this.MotionPanel;
-            List<String> objComboSelection = getComboStr(curPanel);
+            List<String> objComboSelection = getComboStr(this.MotionPanel);
 
 
             // The choices are compared as plain, case-sensitive strings. For example, ["A", "B",
