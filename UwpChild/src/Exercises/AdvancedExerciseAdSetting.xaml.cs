@@ -23,13 +23,13 @@ namespace UwpChild.Exercises
         public AdvancedExerciseAdSetting()
         {
 
-            var ss = new SettingsUtils();
+            var settingsUtils = new SettingsUtils();
             // The view model needs the settings repository and both pipe senders before
             // InitializeComponent, because the x:Bind slider reads keyDownTime as the page is
             // built.
             ViewModel = new ExerciseViewModel(
-                            ss,
-                            SettingsRepository<ExerciseSettings>.GetInstance(ss),
+                            settingsUtils,
+                            SettingsRepository<ExerciseSettings>.GetInstance(settingsUtils),
                             RootPage.SendDefaultPipeMessage,
                             RootPage.SendRebootBackendPipeMessage
                             );

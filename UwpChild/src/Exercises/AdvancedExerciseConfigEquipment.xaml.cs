@@ -24,10 +24,10 @@ namespace UwpChild.Exercises
         /// </summary>
         public AdvancedExerciseConfigEquipment()
         {
-            var settings = new SettingsUtils();
+            var settingsUtils = new SettingsUtils();
             // Provide all required dependencies to view model constructor
-            ViewModel = new ExerciseViewModel(settings, 
-                SettingsRepository<ExerciseSettings>.GetInstance(settings),
+            ViewModel = new ExerciseViewModel(settingsUtils, 
+                SettingsRepository<ExerciseSettings>.GetInstance(settingsUtils),
                 RootPage.SendDefaultPipeMessage, RootPage.SendRebootBackendPipeMessage);
             // The DataContext is set before InitializeComponent so bindings in the markup resolve
             // against this view model when the page loads.

@@ -28,10 +28,10 @@ namespace UwpChild.Exercises
         /// </summary>
         public AdvancedExerciseConfigExercise()
         {
-            var settings = new SettingsUtils();
+            var settingsUtils = new SettingsUtils();
             // Provide all required dependencies to view model constructor
-            ViewModel = new ExerciseViewModel(settings, 
-                SettingsRepository<ExerciseSettings>.GetInstance(settings),
+            ViewModel = new ExerciseViewModel(settingsUtils, 
+                SettingsRepository<ExerciseSettings>.GetInstance(settingsUtils),
                 RootPage.SendDefaultPipeMessage, RootPage.SendRebootBackendPipeMessage);
             this.DataContext = ViewModel;
             this.InitializeComponent();

@@ -74,20 +74,20 @@ namespace UwpChild.Exercises
         /// </summary>
         private void save()
         {
-            Type vm = ViewModel.GetType();
+            Type vmType = ViewModel.GetType();
             for (int i = 1; i < checks.Children.Count; i++)
             {
                 String trigger = TriggerNames[i - 1];
                 String landmark = (Landmarks.Children[i] as ComboBox).SelectedItem as String;
                 if (landmark != null)
-                    vm.GetProperty(trigger + "_landmark").SetValue(ViewModel, headToNose(landmark));
-                vm.GetProperty(trigger + "_coord").SetValue(ViewModel, (Coord.Children[i] as TextBox).Text);
-                vm.GetProperty(trigger + "_key").SetValue(ViewModel, (Key.Children[i] as TextBox).Text);
+                    vmType.GetProperty(trigger + "_landmark").SetValue(ViewModel, headToNose(landmark));
+                vmType.GetProperty(trigger + "_coord").SetValue(ViewModel, (Coord.Children[i] as TextBox).Text);
+                vmType.GetProperty(trigger + "_key").SetValue(ViewModel, (Key.Children[i] as TextBox).Text);
                 String action = (Action.Children[i] as ComboBox).SelectedItem as String;
                 if (action != null)
-                    vm.GetProperty(trigger + "_action").SetValue(ViewModel, action);
+                    vmType.GetProperty(trigger + "_action").SetValue(ViewModel, action);
                 if (i <= 10)
-                    vm.GetProperty(trigger + "_Activated").SetValue(ViewModel, (checks.Children[i] as CheckBox).IsChecked == true);
+                    vmType.GetProperty(trigger + "_Activated").SetValue(ViewModel, (checks.Children[i] as CheckBox).IsChecked == true);
             }
         }
 

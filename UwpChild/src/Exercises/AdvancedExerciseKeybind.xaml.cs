@@ -33,8 +33,8 @@ namespace UwpChild.Exercises
         {
             // The same SettingsUtils instance is passed both to the view model and to the
             // repository lookup.
-            var settings = new SettingsUtils();
-            ViewModel = new ExerciseViewModel(settings, SettingsRepository<ExerciseSettings>.GetInstance(settings), RootPage.SendDefaultPipeMessage, RootPage.SendRebootBackendPipeMessage);
+            var settingsUtils = new SettingsUtils();
+            ViewModel = new ExerciseViewModel(settingsUtils, SettingsRepository<ExerciseSettings>.GetInstance(settingsUtils), RootPage.SendDefaultPipeMessage, RootPage.SendRebootBackendPipeMessage);
             // DataContext and ViewModel are set before InitializeComponent, so bindings in the
             // XAML find the view model when they are first evaluated.
             this.DataContext = ViewModel;

@@ -41,8 +41,7 @@ namespace UwpChild.Exercises
         /// </summary>
         private void Grid_KeyDown(object sender, Windows.UI.Xaml.Input.KeyRoutedEventArgs e)
         {
-            string key = e.Key.ToString();
-            keyPressed.Text = key;
+            keyPressed.Text = e.Key.ToString();
 
         }
 

@@ -85,9 +85,9 @@ namespace UwpChild.Exercises
             return sitting;
         }
 
-        public void setOnlyTrigger(Boolean sitting)
+        public void setOnlyTrigger(Boolean onlyTrigger)
         {
-            this.onlyTrigger = sitting;
+            this.onlyTrigger = onlyTrigger;
         }
 
         public Boolean getOnlyTrigger()
@@ -112,7 +112,7 @@ namespace UwpChild.Exercises
 
         public String keyToMap { get; set; }
 
-        public List<String> getLastEquipment()
+        public List<String> getEquipmentList()
         {
             // Returns the live list, not a copy, so callers' changes alter the wizard state.
             return equip_list;
@@ -123,7 +123,7 @@ namespace UwpChild.Exercises
             trigger_list.Add(bodypart);
         }
 
-        public List<String> getLastTrigger()
+        public List<String> getTriggerList()
         {
             return trigger_list;
         }
@@ -133,7 +133,7 @@ namespace UwpChild.Exercises
         /// example, with two Head triggers already present, the new one is "Head3". A new trigger
         /// starts selected, as Key Down on "up".
         /// </summary>
-        public void addCustomTrigger(int landmarkIndex, String coordination)
+        public void addCustomTrigger(int landmarkIndex, String coordinates)
         {
             string name = landmarkNames[landmarkIndex];
             name += getCustomTriggerIndex(landmarkIndex).ToString();
@@ -143,7 +143,7 @@ namespace UwpChild.Exercises
                     Selection = true,
                     Name = name,
                     LandmarkIndex = landmarkIndex,
-                    Coordinates = coordination,
+                    Coordinates = coordinates,
                     ActionIndex = 1,
                     Key = "up",
                 }) ;
@@ -186,7 +186,7 @@ namespace UwpChild.Exercises
             return customisableExtremityTriggersList;
         }
 
-        public void eliminateTriggers()
+        public void removeLastCustomTrigger()
         {
             // Only the last trigger is removed, and an empty list is left as is. Remove matches by
             // reference, and every entry is a separate object, so exactly that entry goes.
